@@ -1,0 +1,65 @@
+namespace SCM.Model.Bus
+{
+    /// <summary>
+    /// 调换货单明细
+    /// </summary>
+    public class bus_chang_item_model
+    {
+        /// <summary>
+        /// 自动编号 
+        /// </summary>
+        public int SysNo { get; set; }
+        /// <summary>
+        /// 公司代码 
+        /// </summary>
+        public string CompanyCode { get; set; }
+        /// <summary>
+        /// 出库单号 
+        /// </summary>
+        public string ChangCode { get; set; }
+        /// <summary>
+        /// 商品条码 
+        /// </summary>
+        public string ProductItemCode { get; set; }
+        /// <summary>
+        /// 出库数量 
+        /// </summary>
+        public int ChangQuantity { get; set; }
+        /// <summary>
+        /// 出库成本 
+        /// </summary>
+        public decimal ChangCost { get; set; }
+        /// <summary>
+        /// 商品名称 
+        /// </summary>
+        public string BriefName { get; set; }
+        /// <summary>
+        /// 商品型号 
+        /// </summary>
+        public string ProductMode { get; set; }
+        /// <summary>
+        /// 商品尺寸 
+        /// </summary>
+        public string SizeName { get; set; }
+        /// <summary>
+        /// 商品颜色 
+        /// </summary>
+        public string ColorName { get; set; }
+        /// <summary>
+        /// 商品名称 
+        /// </summary>
+        public string ProductName { get; set; }
+        /// <summary>
+        /// 商品单位 
+        /// </summary>
+        public string UnitName { get; set; }
+        /// <summary>
+        /// 商品品牌 
+        /// </summary>
+        public string BrandName { get; set; }
+        /// <summary>
+        /// 备注 
+        /// </summary>
+        public string Note { get; set; }
+    }
+}

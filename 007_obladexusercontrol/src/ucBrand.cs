@@ -1,0 +1,124 @@
+using obladex.bll;
+using obladex.model;
+using obladex.util;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Text;
+using System.Windows.Forms;
+
+namespace obladex.usercontrol
+{
+    /// <summary>
+    /// Drop-down of brand names fetched from the server; the chosen text is what callers read back.
+    /// </summary>
+    public class UcBrand : UserControl
+    {
+        private System.ComponentModel.IContainer components;
+        private ComboBox cbMain;
+
+        public UcBrand()
+        {
+            InitializeComponent();
+        }
+        public string SelectedNode
+        {
+            get { return cbMain.Text; }
+            set
+            {
+                // A value not in the list gives index -1 and clears the selection.
+                cbMain.SelectedIndex = cbMain.Items.IndexOf(value);
+            }
+        }
+
+        private void Brand_Load(object sender, EventArgs e)
+        {
+            FillData();
+        }
+
+
+        /// <summary>
+        /// Called on load and again on every drop-down, so each open asks the server for the list
+        /// again.
+        /// </summary>
+        private async void FillData()
+        {
+
+            try
+            {
+                string path = "/base_brand_list/WinGet";
+                string action = "base_brand_list";
+                string txnCode = "WinGet";
+
+                ResponseBody info = await PostDataDeal.GetInstance().PostRequestDataAsync(path, action, txnCode);
+                if (info != null)
+                {
+                    // Only a success reply is used; any other reply, an empty decrypted body or an
+                    // exception keeps the old items.
+                    if (info.res_message.Contains("成功"))
+                    {
+                        // The key comes from the logged-in employee's company, so a session must
+                        // exist first.
+                        string body = DES.Decrypt3DESByDesKey(info.res_body, Encoding.UTF8, Const.static_user_info.admin_session_info.Employee.CompanySecretKey);
+                        if (!string.IsNullOrEmpty(body))
+                        {
+                            var list = JsonUtil.Deserialize<List<string>>(body);
+                            if (list != null)
+                            {
+                                cbMain.DataSource = list;
+                            }
+                        }
+                    }
+                }
+
+            }
+            catch (Exception)
+            {
+
+            }
+
+        }
+
+        private void cbMain_DropDown(object sender, EventArgs e)
+        {
+            FillData();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.cbMain = new System.Windows.Forms.ComboBox();
+            this.SuspendLayout();
+            // 
+            // cbMain
+            // 
+            this.cbMain.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbMain.FormattingEnabled = true;
+            this.cbMain.Location = new System.Drawing.Point(0, 0);
+            this.cbMain.Name = "cbMain";
+            this.cbMain.Size = new System.Drawing.Size(138, 20);
+            this.cbMain.TabIndex = 0;
+            this.cbMain.DropDown += new System.EventHandler(this.cbMain_DropDown);
+            // 
+            // UcBrand
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.cbMain);
+            this.Name = "UcBrand";
+            this.Size = new System.Drawing.Size(223, 24);
+            this.Load += new System.EventHandler(this.Brand_Load);
+            this.ResumeLayout(false);
+        }
+
+    }
+}

@@ -1,0 +1,120 @@
+using obladex.bll;
+using obladex.model;
+using obladex.util;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+
+namespace obladex.usercontrol
+{
+    /// <summary>
+    /// Drop-down of unit names fetched from the server; the chosen text is what callers read back.
+    /// </summary>
+    public class UcUnit : UserControl
+    {
+        private System.ComponentModel.IContainer components;
+        private ComboBox cbMain;
+
+        public UcUnit()
+        {
+            InitializeComponent();
+        }
+        private void Unit_Load(object sender, EventArgs e)
+        {
+            FillData();
+        }
+
+        /// <summary>
+        /// Called on load and again on every drop-down, so each open re-fetches the list.
+        /// </summary>
+        private async void FillData()
+        {
+
+            try
+            {
+                string path = "/base_unit_list/WinGet";
+                string action = "base_unit_list";
+                string txnCode = "WinGet";
+
+                ResponseBody info = await PostDataDeal.GetInstance().PostRequestDataAsync(path, action, txnCode);
+                if (info != null)
+                {
+                    // Items change only on a success reply that decrypts and parses to a list;
+                    // anything else, including an exception, keeps the old items.
+                    if (info.res_message.Contains("成功"))
+                    {
+                        // Decrypting uses the logged-in employee's company key, so a session must
+                        // already exist.
+                        string body = DES.Decrypt3DESByDesKey(info.res_body, Encoding.UTF8, Const.static_user_info.admin_session_info.Employee.CompanySecretKey);
+                        if (!string.IsNullOrEmpty(body))
+                        {
+                            var list = JsonUtil.Deserialize<List<string>>(body);
+                            if (list != null)
+                            {
+                                cbMain.DataSource = list;
+                            }
+                        }
+                    }
+                }
+
+            }
+            catch (Exception)
+            {
+
+            }
+
+        }
+        public string SelectedNode
+        {
+            get { return cbMain.Text; }
+            set
+            {
+                // A value missing from the list gives index -1 and clears the selection.
+                cbMain.SelectedIndex = cbMain.Items.IndexOf(value);
+            }
+        }
+        private void cbMain_DropDown(object sender, EventArgs e)
+        {
+            FillData();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.cbMain = new System.Windows.Forms.ComboBox();
+            this.SuspendLayout();
+            // 
+            // cbMain
+            // 
+            this.cbMain.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbMain.FormattingEnabled = true;
+            this.cbMain.Location = new System.Drawing.Point(0, 0);
+            this.cbMain.Name = "cbMain";
+            this.cbMain.Size = new System.Drawing.Size(138, 20);
+            this.cbMain.TabIndex = 0;
+            this.cbMain.DropDown += new System.EventHandler(this.cbMain_DropDown);
+            // 
+            // UcUnit
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.cbMain);
+            this.Name = "UcUnit";
+            this.Size = new System.Drawing.Size(223, 24);
+            this.Load += new System.EventHandler(this.Unit_Load);
+            this.ResumeLayout(false);
+        }
+    }
+}
