@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using obladex.frm;
 using obladex.frm.bank;
 using obladex.frm.bus;
-using obladex.frm.cost;
 using obladex.frm.sys;
 using obladex.model;
 using obladex.util;
@@ -1004,7 +1003,7 @@ namespace OBLADEX
             panelMain.Controls.Clear();
             panelMain.Controls.Add(formCtrl);
 
-            setNagBg("btnNavBank");
+            setNagBg("btnNagBank");
         }
 
         /// <summary>
@@ -1036,7 +1035,7 @@ namespace OBLADEX
             panelMain.Controls.Clear();
             panelMain.Controls.Add(formCtrl);
 
-            setNagBg("btnNavBank");
+            setNagBg("btnNagBank");
         }
 
         /// <summary>
@@ -1067,7 +1066,7 @@ namespace OBLADEX
             panelMain.Controls.Clear();
             panelMain.Controls.Add(formCtrl);
 
-            setNagBg("btnNavBank");
+            setNagBg("btnNagBank");
         }
 
         /// <summary>
@@ -1098,7 +1097,7 @@ namespace OBLADEX
             panelMain.Controls.Clear();
             panelMain.Controls.Add(formCtrl);
 
-            setNagBg("btnNavBank");
+            setNagBg("btnNagBank");
         }
 
         /// <summary>
@@ -1500,7 +1499,7 @@ namespace OBLADEX
             panelMain.Controls.Clear();
             panelMain.Controls.Add(formSo);
 
-            setNagBg("btnNavBank");
+            setNagBg("btnNagBank");
         }
 
         /// <summary>
@@ -1533,7 +1532,7 @@ namespace OBLADEX
             panelMain.Controls.Clear();
             panelMain.Controls.Add(formSo);
 
-            setNagBg("btnNavBank");
+            setNagBg("btnNagBank");
         }
 
 
@@ -1764,7 +1763,7 @@ namespace OBLADEX
             panelMain.Controls.Clear();
             panelMain.Controls.Add(formSo);
 
-            setNagBg("btnNavBank");
+            setNagBg("btnNagBank");
         }
 
         //日常费用
@@ -1796,7 +1795,7 @@ namespace OBLADEX
             panelMain.Controls.Clear();
             panelMain.Controls.Add(formSo);
 
-            setNagBg("btnNavBank");
+            setNagBg("btnNagBank");
         }
 
         /// <summary>
@@ -1829,7 +1828,7 @@ namespace OBLADEX
             panelMain.Controls.Clear();
             panelMain.Controls.Add(formSo);
 
-            setNagBg("btnNavBank");
+            setNagBg("btnNagBank");
         }
 
         /// <summary>
@@ -2215,7 +2214,7 @@ namespace OBLADEX
             panelMain.Controls.Add(formSo);
 
 
-            setNagBg("btnNavBank");
+            setNagBg("btnNagBank");
         }
 
         /// <summary>
@@ -2247,7 +2246,7 @@ namespace OBLADEX
             panelMain.Controls.Add(formSo);
 
 
-            setNagBg("btnNavBank");
+            setNagBg("btnNagBank");
         }
 
         /// <summary>
@@ -2279,7 +2278,7 @@ namespace OBLADEX
             panelMain.Controls.Add(formSo);
 
 
-            setNagBg("btnNavBank");
+            setNagBg("btnNagBank");
         }
 
         /// <summary>
@@ -2496,7 +2495,7 @@ namespace OBLADEX
             panelMain.Controls.Clear();
             panelMain.Controls.Add(formCtrl);
 
-            setNagBg("btnNavBank");
+            setNagBg("btnNagBank");
         }
 
         /// <summary>
@@ -2527,7 +2526,7 @@ namespace OBLADEX
             panelMain.Controls.Clear();
             panelMain.Controls.Add(formCtrl);
 
-            setNagBg("btnNavBank");
+            setNagBg("btnNagBank");
         }
 
         /// <summary>
@@ -2558,7 +2557,7 @@ namespace OBLADEX
             panelMain.Controls.Clear();
             panelMain.Controls.Add(formCtrl);
 
-            setNagBg("btnNavBank");
+            setNagBg("btnNagBank");
         }
 
         /// <summary>

@@ -28,7 +28,7 @@ namespace obladex.bll
         /// <param name="query_data"></param>
         /// <param name="is_yun"></param>
         /// <returns></returns>
-        public async Task<ResponseBody> PostRequestDataAsync(string req_url, string controller, string action,string query_data,bool is_yun=false)
+        public async Task<ResponseBody> PostRequestDataAsync(string req_url, string controller, string action,string query_data = null,bool is_yun=false)
         {
             ResponseBody response_body = null;
             try
@@ -91,7 +91,7 @@ namespace obladex.bll
         /// <param name="query_str"></param>
         /// <param name="page_str"></param>
         /// <returns></returns>
-        public async Task<ResponseBody> PostRequestPageData(string req_url, string controller, string action, string query_str,string page_str)
+        public async Task<ResponseBody> PostRequestPageData(string req_url, string controller, string action, string query_str,string page_str = null)
         {
             ResponseBody response_body = new ResponseBody();
             try

@@ -23,7 +23,7 @@ namespace obladex.model
         /// 居中
         /// </summary>
         [Description("居中")]
-        Center = 3
-
+        Center = 3,
+        LEFT = Left, RIGHT = Right, CENTER = Center
     }
 }

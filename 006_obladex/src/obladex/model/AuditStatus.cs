@@ -21,7 +21,7 @@ namespace obladex.model
         /// 已作废
         /// </summary>
         [Description("已作废")]
-        Abandon = 3
-
+        Abandon = 3,
+        UnAudit = WaitAudit
     }
 }

@@ -176,6 +176,7 @@ namespace obladex.model
         /// 积分兑换单
         /// </summary>
         [Description("积分兑换")]
-        JFDH = 35
+        JFDH = 35,
+        Product = 36, ProductCode = 37, BaseGoodsCode = 38, BaseProduct = 39, AC_PreEadj = 40, CSOReturn = 41
     }
 }

@@ -18,7 +18,6 @@ namespace obladex.model
         /// </summary>
         [Description("确定")]
         Ok = 3,
-
-
+        提示 = YesAndNo, 正常 = Ok
     }
 }

@@ -18,7 +18,7 @@ namespace obladex.model
         /// 手工生成
         /// </summary>
         [Description("手工生成")]
-        Manual = 2
-
+        Manual = 2,
+        UserGenType = Manual
     }
 }

@@ -17,7 +17,7 @@ namespace obladex.model
         /// 仓库
         /// </summary>
 		[Description("仓库")]
-        Warehouse = 2
-
+        Warehouse = 2,
+        实体店 = Shop, 仓库 = Warehouse
     }
 }

@@ -23,6 +23,7 @@ namespace obladex.model
         /// 公司
         /// </summary>
         [Description("公司")]
-        Company = 3
+        Company = 3,
+        INA = NoNeed
     }
 }

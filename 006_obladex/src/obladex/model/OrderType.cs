@@ -17,6 +17,7 @@ namespace obladex.model
         /// 退货订单
         /// </summary>
         [Description("退货订单")]
-        Return = 2
+        Return = 2,
+        TheCost = Return
     }
 }

@@ -23,6 +23,7 @@ namespace obladex.model
         /// 银行转帐
         /// </summary>
         [Description("银行转帐")]
-        Bank = 3
+        Bank = 3,
+        YueJie = Monthly, BankCard = Bank
     }
 }

@@ -26,6 +26,7 @@ namespace obladex.model
         /// 网店价
         /// </summary>
         [Description("网店价")]
-        OnlinePrice = 4
+        OnlinePrice = 4,
+        LingShou = SoPrice, PriceSo = SoPrice, PricePo = PoPrice, PriceWhole = WholePrice, PriceOnline = OnlinePrice
     }
 }

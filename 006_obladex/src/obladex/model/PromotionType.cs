@@ -12,6 +12,7 @@ namespace obladex.model
         [Description("现金券")]
         Coupon = 1,
         [Description("折扣券")]
-        Discount = 2
+        Discount = 2,
+        面值 = Coupon, Voucher = Coupon, 折扣 = Discount
     }
 }

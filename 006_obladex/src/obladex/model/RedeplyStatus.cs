@@ -19,6 +19,7 @@ namespace obladex.model
         [Description("分批入库")]
         PartInStock = 3,
         [Description("已完成")]
-        Finish = 4
+        Finish = 4,
+        WAITAUDIT = WaitingOutStock
     }
 }

@@ -22,6 +22,7 @@ namespace obladex.model
         [Description("换货")]
         Revert = 6,
         [Description("积分换购")]
-        PointBuy = 7
+        PointBuy = 7,
+        OffLine = Shop
     }
 }

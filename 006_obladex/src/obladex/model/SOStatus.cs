@@ -19,5 +19,6 @@ namespace obladex.model
         ReturnWaitInStock = 5,
         [Description("退货已入库")]
         ReturnInStock = 6,
+        NewOrder = ReturnWaitInStock
     }
 }

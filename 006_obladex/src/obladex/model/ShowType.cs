@@ -13,5 +13,6 @@ namespace obladex.model
         Show = 1,
         [Description("隐藏")]
         Hide=2,
+        SHOW = Show, HIDE = Hide
     }
 }

@@ -16,6 +16,7 @@ namespace obladex.model
         [Description("已完结")]
         Finash = 4,
         [Description("已作废")]
-        Abandon = 5
+        Abandon = 5,
+        UnAudit = WaitOutStock
     }
 }

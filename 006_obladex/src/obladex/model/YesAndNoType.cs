@@ -12,6 +12,7 @@ namespace obladex.model
         [Description("是")]
         Yes = 1,
         [Description("否")]
-        No = 2
+        No = 2,
+        是 = Yes, YES = Yes, 否 = No, NO = No
     }
 }

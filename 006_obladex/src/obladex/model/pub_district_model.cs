@@ -1,0 +1,6 @@
+namespace obladex.model
+{
+    public class pub_district_model
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System;
+
+namespace DGVPrinterHelper
+{
+    public class DGVCellDrawingEventArgs : EventArgs
+    {
+    }
+}
