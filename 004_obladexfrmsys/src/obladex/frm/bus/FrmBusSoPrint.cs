@@ -32,13 +32,13 @@ namespace obladex.frm.bus
         [DllImport("\\MyReportMachine.dll")]
         private static extern void MClearAll();
         [DllImport("\\MyReportMachine.dll")]
-        private static extern void MAddV(object objName, object objValue);
+        private static extern void MAddV([MarshalAs(UnmanagedType.Struct)] object objName, [MarshalAs(UnmanagedType.Struct)] object objValue);
         [DllImport("\\MyReportMachine.dll")]
         private static extern void MAddData(object objName, Recordset rsData);
         [DllImport("\\MyReportMachine.dll")]
-        private static extern void MSetData(int intNumber, Recordset rsData, object objName);
+        private static extern void MSetData(int intNumber, Recordset rsData, [MarshalAs(UnmanagedType.Struct)] object objName);
         [DllImport("\\MyReportMachine.dll")]
-        private static extern void MPrintReport(int intKind, int intShowDialog, int intProgress, object objFileName, object objPrinter);
+        private static extern void MPrintReport(int intKind, int intShowDialog, int intProgress, [MarshalAs(UnmanagedType.Struct)] object objFileName, [MarshalAs(UnmanagedType.Struct)] object objPrinter);
         [DllImport("\\MyReportMachine.dll")]
         private static extern int MReportCount();
         [DllImport("\\MyReportMachine.dll")]
