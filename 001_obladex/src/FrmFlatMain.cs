@@ -2889,7 +2889,7 @@ namespace OBLADEX
         /// </summary>
         private void update()
         {
-            string param = AppDomain.CurrentDomain.BaseDirectory + @"\AutoUpdater\AutoUpdate.exe";
+            string param = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AutoUpdater", "AutoUpdate.exe");
             if (File.Exists(param))
             {
                 ProcessStartInfo processStartInfoVer = new ProcessStartInfo()

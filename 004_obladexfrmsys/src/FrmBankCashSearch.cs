@@ -66,6 +66,16 @@ namespace obladex.frm.sys
             Close();
         }
 
+        private void dg_main_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0) btn_ok_Click(sender, e);
+        }
+
+        private DataGridViewTextBoxColumn Column(string property, string header, int width)
+        {
+            return new DataGridViewTextBoxColumn { DataPropertyName = property, HeaderText = header, Name = property, Width = width };
+        }
+
         private void InitializeComponent()
         {
             this.dg_main = new DataGridView();
@@ -75,13 +85,18 @@ namespace obladex.frm.sys
             this.SuspendLayout();
             this.dg_main.AllowUserToAddRows = false;
             this.dg_main.AllowUserToDeleteRows = false;
+            this.dg_main.AutoGenerateColumns = false;
             this.dg_main.BackgroundColor = Color.White;
+            this.dg_main.Columns.AddRange(new DataGridViewColumn[] {
+                Column("SysNo", "编号", 60), Column("BankCateName", "类别", 90), Column("BankName", "账户名称", 200),
+                Column("CurrencyName", "币种", 70), Column("DepositValue", "余额", 110), Column("Note", "备注", 200) });
             this.dg_main.Dock = DockStyle.Fill;
             this.dg_main.MultiSelect = false;
             this.dg_main.Name = "dg_main";
             this.dg_main.ReadOnly = true;
             this.dg_main.RowHeadersVisible = false;
             this.dg_main.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            this.dg_main.CellDoubleClick += new DataGridViewCellEventHandler(this.dg_main_CellDoubleClick);
             this.btn_ok.Location = new Point(560, 10);
             this.btn_ok.Name = "btn_ok";
             this.btn_ok.Size = new Size(85, 30);

@@ -96,7 +96,7 @@ namespace obladex.frm.sys
                         {
                             tbUsedCode.Text = model.UsedCode;
                             tbZhiDan.Text = model.CreateBy;
-                            tbZhiDanDate.Text = model.CreateDate;
+                            tbZhiDanDate.Value = Convert.ToDateTime(model.CreateDate);
                             cbWarehouse.SelectedValue = model.WarehouseCode;
                             tbUsedBy.Text = model.UsedBy;
                             tbReturnNote.Text = model.ReturnNote;
@@ -259,7 +259,7 @@ namespace obladex.frm.sys
             master_moder.CreateBy = tbZhiDan.Text;
             // An empty date box falls back to Const.DateTimeNull in the same format, so the server
             // always gets a date string.
-            master_moder.CreateDate = (!string.IsNullOrEmpty(tbZhiDanDate.Text)) ? Convert.ToDateTime(tbZhiDanDate.Text).ToString("yyyy-MM-dd HH:mm:ss") : Const.DateTimeNull.ToString("yyyy-MM-dd HH:mm:ss");
+            master_moder.CreateDate = (!string.IsNullOrEmpty(tbZhiDanDate.Text)) ? tbZhiDanDate.Value.ToString("yyyy-MM-dd HH:mm:ss") : Const.DateTimeNull.ToString("yyyy-MM-dd HH:mm:ss");
 
             master_moder.FinashNote = tbFinashNote.Text;
             master_moder.OutNote = tbOutNote.Text;

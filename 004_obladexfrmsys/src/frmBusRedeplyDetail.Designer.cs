@@ -424,7 +424,7 @@ namespace obladex.frm.sys
             this.dg_main.RowTemplate.DefaultCellStyle.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.dg_main.RowTemplate.DefaultCellStyle.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.dg_main.RowTemplate.Height = 28;
-            this.dg_main.RowTemplate.ReadOnly = true;
+            this.dg_main.EditMode = System.Windows.Forms.DataGridViewEditMode.EditProgrammatically;
             this.dg_main.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
             this.dg_main.Size = new System.Drawing.Size(1291, 418);
             this.dg_main.TabIndex = 26;

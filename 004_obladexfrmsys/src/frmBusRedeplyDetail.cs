@@ -93,7 +93,7 @@ namespace obladex.frm.sys
                         {
                             tbRedeplyCode.Text = resultModel.RedeplyCode;
                             tbZhiDan.Text = resultModel.CreateBy;
-                            tbZhiDanDate.Text = resultModel.CreateDate;
+                            tbZhiDanDate.Value = Convert.ToDateTime(resultModel.CreateDate);
                             // SelectedValue only matches after DataSource is set above. Setting it
                             // earlier would leave both combos empty.
                             cbFromWarehouse.SelectedValue = resultModel.FromWarehouseCode;
@@ -277,7 +277,7 @@ namespace obladex.frm.sys
             master_moder.CreateBy = tbZhiDan.Text;
             // The date is normalized to "yyyy-MM-dd HH:mm:ss". An empty picker text falls back to
             // Const.DateTimeNull in the same format.
-            master_moder.CreateDate = !string.IsNullOrEmpty(this.tbZhiDanDate.Text) ? Convert.ToDateTime(this.tbZhiDanDate.Text).ToString("yyyy-MM-dd HH:mm:ss") : Const.DateTimeNull.ToString("yyyy-MM-dd HH:mm:ss");
+            master_moder.CreateDate = !string.IsNullOrEmpty(this.tbZhiDanDate.Text) ? this.tbZhiDanDate.Value.ToString("yyyy-MM-dd HH:mm:ss") : Const.DateTimeNull.ToString("yyyy-MM-dd HH:mm:ss");
             master_moder.Note = tbNote.Text;
             master_moder.OutNote = tbOutNote.Text;
             master_moder.InNote = tbInNote.Text;
@@ -602,7 +602,7 @@ namespace obladex.frm.sys
         {
             // The note is prefixed with the user name and the time, e.g. "<user> 于 <yyyy-MM-dd
             // HH:mm:ss>出库 备注内容：<text>".
-            master_moder.OutNote = Const.static_user_info.user_name + " 于 " + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "出库 备注内容：" + outstock_note;
+            tbOutNote.Text = master_moder.OutNote = Const.static_user_info.user_name + " 于 " + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "出库 备注内容：" + outstock_note;
             master_moder.ExpressCode = express_code;
             master_moder.ShipTypeCode = shiptype_code;
         }

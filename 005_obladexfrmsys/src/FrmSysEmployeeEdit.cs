@@ -51,7 +51,7 @@ namespace obladex.frm.sys
             this.tbEmployeeCode.Text = this._model.EmployeeCode;
             this.tbEmployeeName.Text = this._model.EmployeeName;
             this.tbMobile.Text = this._model.Mobile;
-            this.ckExpireTime.Text = this._model.ExpireTime.ToShortDateString();
+            this.ckExpireTime.Value = this._model.ExpireTime.Date;
             if (this._model.Locked == YesAndNoType.Yes.GetHashCode())
             {
                 this.ckLocked.Checked = true;
@@ -178,7 +178,7 @@ namespace obladex.frm.sys
             this.tbWarehouse.DisplayMember = "WarehouseName";
             this.tbWarehouse.DataSource = new BindingList<wms_warehouse_model>(wms_warehouseBll.GetInstance().GetAllWarehouse());
             this.tbWarehouse.SelectedValue = this._model.Warehouse;
-            this.ckExpireTime.Value = DateTime.Now.AddYears(1);
+            if (this._model.ExpireTime <= Const.DateTimeNull) this.ckExpireTime.Value = DateTime.Now.AddYears(1);
         }
 
         private void SetAllRowChecked(bool isall)

@@ -93,7 +93,7 @@ namespace obladex.frm.sys
         public void DisplayData()
         {
             var fileName = _model.ShipTypeCode + ".xml";
-            xml_path = Application.StartupPath + "\\PrintTemplate\\Express\\ExpressXml\\" + fileName;
+            xml_path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrintTemplate", "Express", "ExpressXml", fileName);
             if (!File.Exists(xml_path))
             {
                 XmlDocument doc = new XmlDocument();
@@ -185,7 +185,7 @@ namespace obladex.frm.sys
         private void FrmSysShopEdit_Load(object sender, EventArgs e)
         {
             lb_msg.Text = "";
-            string dir = Application.StartupPath + "\\PrintTemplate\\Express\\ExpressPic";
+            string dir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrintTemplate", "Express", "ExpressPic");
             if (!Directory.Exists(dir))
             {
                 Directory.CreateDirectory(dir);

@@ -85,10 +85,10 @@ namespace obladex.frm.sys
             switch (_model.HouseType)
             {
                 case (int)HouseType.仓库:
-                    this.skHouseType2.Checked = true;
+                    this.skHouseType1.Checked = true;
                     break;
                 case (int)HouseType.实体店:
-                    this.skHouseType1.Checked = true;
+                    this.skHouseType2.Checked = true;
                     break;
             }
             if (_model.IsAllowPickUp == YesAndNoType.是.GetHashCode())
@@ -177,12 +177,12 @@ namespace obladex.frm.sys
                         {
                             case "skHouseType1":
                                 {
-                                    model.HouseType = HouseType.实体店.GetHashCode();
+                                    model.HouseType = HouseType.仓库.GetHashCode();
                                 }
                                 break;
                             case "skHouseType2":
                                 {
-                                    model.HouseType = HouseType.仓库.GetHashCode();
+                                    model.HouseType = HouseType.实体店.GetHashCode();
                                 }
                                 break;
 

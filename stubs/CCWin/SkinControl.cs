@@ -123,6 +123,11 @@ namespace CCWin.SkinControl
 
     public class SkinProgressBar : ProgressBar
     {
+        public SkinProgressBar()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
+
         public Image Back { get; set; }
         public Image BarBack { get; set; }
         public BackStyle BarBackStyle { get; set; }

@@ -22,8 +22,11 @@ namespace webservice
 
         public bus_promotion_list_model bus_promotion_list_WinGet(Request r)
         {
+            var p = PromotionNames(PromotionOf(r, r.Q<bus_promotion_list_model>().SysNo).ToObject<bus_promotion_list_model>());
+            p.ExpiringFrom = Convert.ToDateTime(p.ExpiringFrom).ToLongDateString();
+            p.ExpiringTo = Convert.ToDateTime(p.ExpiringTo).ToLongDateString();
             r.Message = "获取成功";
-            return PromotionNames(PromotionOf(r, r.Q<bus_promotion_list_model>().SysNo).ToObject<bus_promotion_list_model>());
+            return p;
         }
 
         public object bus_promotion_list_WinAdd(Request r)
@@ -93,6 +96,8 @@ namespace webservice
             }
             q.CompanyCode = r.CompanyCode;
             q.RemainAuditAmt = q.PayAmt - q.AuditAmt;
+            q.PayDate = DateTime.TryParse(q.PayDate, out DateTime pay) ? pay.ToString("yyyy-MM-dd") : DateTime.Now.ToString("yyyy-MM-dd");
+            q.CreateDate = DateTime.TryParse(q.CreateDate, out DateTime made) ? made.ToString("yyyy-MM-dd") : q.PayDate;
             db.Add("bus_po_pay_tz", q);
             r.Message = "添加成功！";
             return null;
@@ -195,7 +200,13 @@ namespace webservice
             {
                 throw new ServiceException("请选择类型！");
             }
+            if (!DateTime.TryParse(q.ExpiringFrom, out DateTime from) || !DateTime.TryParse(q.ExpiringTo, out DateTime to) || to < from)
+            {
+                throw new ServiceException("有效期不正确！");
+            }
             JObject rec = Store.ToJObject(q);
+            rec["ExpiringFrom"] = from.ToString("yyyy-MM-dd HH:mm:ss");
+            rec["ExpiringTo"] = to.ToString("yyyy-MM-dd HH:mm:ss");
             rec.Remove("add_item");
             rec.Remove("del_item");
             rec.Remove("band_item");

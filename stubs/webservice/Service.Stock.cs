@@ -38,8 +38,8 @@ namespace webservice
             return db.List(table, r.CompanyCode).Where(l => (string)l[field] == code).OrderBy(l => (int)l["SysNo"]).ToList();
         }
 
-        /// <summary>Drops the del lines, replaces the kept (band) lines with their edits and adds the new lines.</summary>
-        private void StoreLines<T>(Request r, string table, string field, string code, List<T> band, Dictionary<string, T> add, Dictionary<string, T> del, Action<JObject> fix)
+        /// <summary>Drops the del lines, replaces the kept (band) lines with their edits and adds the new lines (cost from the product when not given).</summary>
+        private void StoreLines<T>(Request r, string table, string field, string code, List<T> band, Dictionary<string, T> add, Dictionary<string, T> del)
         {
             List<JObject> lines = Lines(r, table, field, code);
             foreach (string item in (del ?? new Dictionary<string, T>()).Keys)
@@ -51,7 +51,10 @@ namespace webservice
                 JObject rec = JObject.FromObject(line);
                 rec["CompanyCode"] = r.CompanyCode;
                 rec[field] = code;
-                fix(rec);
+                bool used = table == "bus_used_item";
+                string cost = used ? "UsedCost" : "RedeplyCost";
+                if ((decimal)rec[cost] == 0) rec[cost] = db.Get("base_pro_list", r.CompanyCode, "ProductSkuCode", (string)rec["ProductItemCode"])?["PoPrice"] ?? 0;
+                if (used) rec["SpendQuantity"] = (int)rec["UsedQuantity"] - (int)rec["ReturnQuantity"];
                 JObject old = lines.FirstOrDefault(l => (string)l["ProductItemCode"] == (string)rec["ProductItemCode"] && db.Table(table).Contains(l));
                 if (old != null)
                 {
@@ -109,8 +112,7 @@ namespace webservice
         {
             var q = r.Q<bus_used_master_model>();
             JObject rec = UsedIn(r, q, "修改", UsedStatus.WaitOutStock, UsedStatus.WaitReturn);
-            StoreLines(r, "bus_used_item", "UsedCode", q.UsedCode, q.band_item, q.add_item, q.del_item,
-                l => l["SpendQuantity"] = (int)l["UsedQuantity"] - (int)l["ReturnQuantity"]);
+            StoreLines(r, "bus_used_item", "UsedCode", q.UsedCode, q.band_item, q.add_item, q.del_item);
             db.Replace("bus_used_master", rec, Head(q, rec, "UsedStatus"));
             r.Message = "修改成功！";
             return null;
@@ -198,7 +200,7 @@ namespace webservice
         {
             var q = r.Q<bus_redeply_master_model>();
             JObject rec = RedeplyIn(r, q, "修改", RedeplyStatus.WaitingOutStock);
-            StoreLines(r, "bus_redeply_item", "RedeplyCode", q.RedeplyCode, q.band_item, q.add_item, q.del_item, l => { });
+            StoreLines(r, "bus_redeply_item", "RedeplyCode", q.RedeplyCode, q.band_item, q.add_item, q.del_item);
             db.Replace("bus_redeply_master", rec, Head(q, rec, "Status"));
             r.Message = "修改成功！";
             return null;

@@ -84,7 +84,7 @@ namespace obladex.frm.bus
             InitializeComponent();
             // Print_template must end with a path separator, since "So" is appended directly. If
             // the folder is missing, GetFiles throws and the form cannot be built.
-            string[] path = Directory.GetFiles(Const.print_template + "So");
+            string[] path = Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrintTemplate", "So"));
             fileList = new FileInfoList(path);
             InitListView();
         }

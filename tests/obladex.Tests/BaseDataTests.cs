@@ -1,0 +1,337 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using OBLADEX;
+using obladex.bll;
+using obladex.frm.sys;
+using obladex.model;
+using obladex.usercontrol;
+using obladex.util;
+using Xunit;
+
+namespace obladex.Tests
+{
+    /// <summary>Jobs P1, P2, C1, C2: 基本资料 → 商品管理 / 客户管理 from the shell, against the stand-in service.</summary>
+    [Collection("service")]
+    public class BaseDataTests
+    {
+        private readonly List<string> said = new List<string>();
+        private readonly List<Func<Form, bool>> steps = new List<Func<Form, bool>>();
+        private string picture;
+        private Exception failure;
+
+        public BaseDataTests(ServiceFixture service) { }
+
+        [Fact]
+        public void P1_add_product_refuses_an_empty_name_gives_next_serials_and_is_listed()
+        {
+            picture = Jpeg();
+            string name = "测试砂锅" + Environment.TickCount % 100000, sku0 = null, code0 = null, sku = null, code = null;
+            Shell("btnProList", "frm_pro_list", page =>
+            {
+                Until(() => Row<base_pro_model>(page, p => p.SysNo == 1));
+                Step<FrmBaseProAdd>(f =>
+                {
+                    sku0 = Until(() => Text(f, "tbProductSkuCode")); code0 = Until(() => Text(f, "tbProductCode"));
+                    Click(f, "btn_save");
+                    Link(f, "linkSku"); Link(f, "linkProductCode");
+                    sku = Until(() => Text(f, "tbProductSkuCode") != sku0 ? Text(f, "tbProductSkuCode") : null);
+                    code = Until(() => Text(f, "tbProductCode") != code0 ? Text(f, "tbProductCode") : null);
+                    Set(f, "tbProductName", name); Set(f, "tbSoPrice", "88.5");
+                    F<RadioButton>(f, "rbValid").Checked = F<RadioButton>(f, "Normal").Checked = true;
+                    F<ProCate>(f, "uc_procate").SetSelectValue(2);
+                    Pick(F<UcBrand>(f, "cbProductBrand"), "罗莱");
+                    Origin(F<District>(f, "uc_district"), "330000", "330100", "330106");
+                    Link(f, "linkLoadPic");
+                    Click(f, "btn_save");
+                });
+                Click(page, "btnAdd");
+                Assert.Equal(new[] { "商品名称不能为空！", "添加成功！" }, said);
+                Assert.Equal(new[] { Serial(sku0) + 1, Serial(code0) + 1 }, new[] { Serial(sku), Serial(code) });
+                base_pro_model p = Until(() => Row<base_pro_model>(page, m => m.ProductName == name));
+                Assert.Equal(new[] { sku, code, "厨房用具", "罗莱", "88.5", "有效" }, new[] { p.ProductSkuCode, p.ProductCode, p.ProCateName, p.ProductBrand, p.SoPrice.ToString("0.#"), p.StatusName });
+                base_pro_model stored = Get<base_pro_model>("base_pro_list", p);
+                Assert.Equal("330000-330100-330106", stored.ProductOrigin);
+                Assert.True(stored.ImageSrc.EndsWith(".jpg") && stored.ImageBase64.Length > 1000);
+            });
+        }
+
+        [Fact]
+        public void P2_edit_product_is_saved_and_shows_when_reopened()
+        {
+            Shell("btnProList", "frm_pro_list", page =>
+            {
+                base_pro_model p = Until(() => Row<base_pro_model>(page, m => m.SysNo == 4));
+                Select(page, p);
+                string code = null;
+                Step<FrmBaseProEdit>(f =>
+                {
+                    string code0 = Until(() => Text(f, "tbProductCode"));
+                    Set(f, "tbProductName", ""); Click(f, "btn_save");
+                    Link(f, "linkProductCode");
+                    code = Until(() => Text(f, "tbProductCode") != code0 ? Text(f, "tbProductCode") : null);
+                    Set(f, "tbProductName", "陶瓷餐具十件套（改）"); Set(f, "tbSoPrice", "219");
+                    F<ProCate>(f, "uc_procate").SetSelectValue(3);
+                    Pick(F<UcColor>(f, "cbProductColor"), "米白");
+                    Origin(F<District>(f, "uc_district"), "440000", "440300", "440305");
+                    Click(f, "btn_save");
+                });
+                Click(page, "btnEdit");
+                Assert.Equal(new[] { "商品名称不能为空！", "修改成功！" }, said);
+                Assert.StartsWith("BH", code);
+                p = Until(() => Row<base_pro_model>(page, m => m.SysNo == 4 && m.ProductCode == code));
+                Select(page, p);
+                string[] shown = null;
+                Step<FrmBaseProEdit>(f =>
+                {
+                    Until(() => Text(f, "tbProductName"));
+                    shown = new[] { Text(f, "tbProductName"), Text(f, "tbSoPrice"), F<ProCate>(f, "uc_procate").SelectedNode.Text, F<UcColor>(f, "cbProductColor").SelectedNode, F<UcBrand>(f, "cbProductBrand").SelectedNode, F<District>(f, "uc_district").SelectedNode };
+                    Click(f, "btnClose");
+                });
+                DoubleClick(page);
+                Assert.Equal(new[] { "陶瓷餐具十件套（改）", "219.00", "床上用品", "米白", "苏泊尔", "440000-440300-440305" }, shown);
+            });
+        }
+
+        [Fact]
+        public void C1_add_customer_refuses_an_empty_name_and_is_listed()
+        {
+            picture = Jpeg();
+            string name = "测试客户" + Environment.TickCount % 100000;
+            Shell("btnCussList", "frm_base_vip", page =>
+            {
+                Until(() => Row<base_vip_model>(page, v => v.SysNo == 1));
+                Step<FrmBaseVipAdd>(f =>
+                {
+                    Click(f, "btn_save");
+                    Set(f, "tbVipName", name); Set(f, "tbVipBriefName", "测试"); Set(f, "tbVipPhone", "13700009999"); Set(f, "tbVipAddr", "南京市玄武区中山路1号");
+                    F<RadioButton>(f, "WholePrice").Checked = F<RadioButton>(f, "Monthly").Checked = true;
+                    F<VipCate>(f, "uc_vipcate").SetSelectValue(4);
+                    Origin(F<District>(f, "uc_district"), "320000", "320100", "320102");
+                    Link(f, "linkLoadPic");
+                    Click(f, "btn_save");
+                });
+                Click(page, "btnAdd");
+                Assert.Equal(new[] { "会员名称不能为空！", "添加成功！" }, said);
+                base_vip_model v = Until(() => Row<base_vip_model>(page, m => m.VipName == name));
+                Assert.Equal(new[] { "批发客户", "批发价", "月结" }, new[] { v.VipCateName, v.VipPriceTypeName, v.VipPayTypeName });
+                base_vip_model stored = Get<base_vip_model>("base_vip_list", v);
+                Assert.Equal("320000-320100-320102", stored.VipDistrict);
+                Assert.True(stored.ImageSrc.EndsWith(".jpg") && stored.ImageBase64.Length > 1000);
+            });
+        }
+
+        [Fact]
+        public void C2_edit_customer_is_saved_and_shows_when_reopened()
+        {
+            Shell("btnCussList", "frm_base_vip", page =>
+            {
+                Select(page, Until(() => Row<base_vip_model>(page, m => m.SysNo == 2)));
+                Step<FrmBaseVipEdit>(f =>
+                {
+                    Until(() => Text(f, "tbVipName"));
+                    Set(f, "tbVipName", ""); Click(f, "btn_save");
+                    Set(f, "tbVipName", "张芳芳"); Set(f, "tbVipPhone", "13816520099");
+                    F<RadioButton>(f, "Bank").Checked = true;
+                    F<VipCate>(f, "uc_vipcate").SetSelectValue(3);
+                    Origin(F<District>(f, "uc_district"), "310000", "310100", "310115");
+                    Click(f, "btn_save");
+                });
+                Click(page, "btnEdit");
+                Assert.Equal(new[] { "名称不能为空！", "修改成功！" }, said);
+                Select(page, Until(() => Row<base_vip_model>(page, m => m.SysNo == 2 && m.VipName == "张芳芳")));
+                string[] shown = null;
+                Step<FrmBaseVipEdit>(f =>
+                {
+                    Until(() => Text(f, "tbVipName"));
+                    shown = new[] { Text(f, "tbVipName"), Text(f, "tbVipPhone"), F<VipCate>(f, "uc_vipcate").SelectedNode.Text, F<RadioButton>(f, "Bank").Checked.ToString(), F<District>(f, "uc_district").SelectedNode };
+                    Click(f, "btnClose");
+                });
+                DoubleClick(page);
+                Assert.Equal(new[] { "张芳芳", "13816520099", "金卡会员", "True", "310000-310100-310115" }, shown);
+            });
+        }
+
+        /// <summary>Logs in as admin, opens 基本资料 → the list page in the shell and runs the body on it, answering message boxes and file dialogs.</summary>
+        private void Shell(string button, string key, Action<Form> body)
+        {
+            SynchronizationContext old = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            var timer = new System.Windows.Forms.Timer { Interval = 50, Enabled = true };
+            var boxes = new System.Windows.Forms.Timer { Interval = 50, Enabled = true };
+            timer.Tick += (s, e) => RunStep();
+            boxes.Tick += (s, e) => Answer();
+            FrmFlatMain main = null;
+            try
+            {
+                var login = new FrmLogin();
+                login.Show();
+                Set(login, "tbCompanyCode", "C001"); Set(login, "tbEmployeeCode", "admin"); Set(login, "tbPassword", "123456");
+                Click(login, "btn_login");
+                Until(() => login.Diglog == DialogResult.OK ? login : null);
+                login.Dispose();
+                Const.main_form = main = new FrmFlatMain();
+                main.Show();
+                Click(main, "btnNagBase");
+                Click((Form)FuncUtil.FindFrm("frm_nag_base"), button);
+                body((Form)FuncUtil.FindFrm(key));
+                if (failure != null) throw new Exception("step failed", failure);
+                Assert.Empty(steps);
+            }
+            finally
+            {
+                timer.Dispose();
+                boxes.Dispose();
+                main?.Dispose();
+                SynchronizationContext.SetSynchronizationContext(old);
+            }
+        }
+
+        /// <summary>Answers message boxes (noting their text) and file dialogs (choosing the test picture).</summary>
+        private void Answer()
+        {
+            foreach (FrmSysInfo box in Application.OpenForms.OfType<FrmSysInfo>().Where(b => b.Visible).ToList())
+            {
+                said.Add(box.info_text);
+                Click(box, "btn_ok");
+            }
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
+            {
+                if (f.GetType().DeclaringType == typeof(CommonDialog))
+                {
+                    object dialog = F<object>(f, "owner");
+                    F<ComboBox>(dialog, "fileNameComboBox").Text = picture;
+                    Click(dialog, "openSaveButton");
+                }
+            }
+        }
+
+        /// <summary>Runs the next queued step on the open form it is for (a second timer, as Mono does not tick a timer again while its handler waits in a dialog).</summary>
+        private void RunStep()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
+            {
+                Func<Form, bool> step = steps.FirstOrDefault();
+                if (step != null && step(f)) steps.Remove(step);
+            }
+        }
+
+        private void Step<T>(Action<T> act) where T : Form
+        {
+            bool running = false;
+            steps.Add(f =>
+            {
+                if (!(f is T t) || running) return false;
+                running = true;
+                try { act(t); } catch (Exception ex) { failure = failure ?? ex; f.Close(); }
+                return true;
+            });
+        }
+
+        private T Until<T>(Func<T> get) where T : class
+        {
+            var watch = Stopwatch.StartNew();
+            T value;
+            while ((value = get()) == null)
+            {
+                if (failure != null) throw new Exception("step failed", failure);
+                if (watch.ElapsedMilliseconds > 20000) throw new TimeoutException();
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            return value;
+        }
+
+        private static T Get<T>(string table, T q)
+        {
+            ResponseBody rb = PostDataDeal.GetInstance().PostRequestDataAsync("/" + table + "/WinGet", table, "WinGet", JsonUtil.ObjToJsonString(q)).Result;
+            return JsonUtil.Deserialize<T>(DES.Decrypt3DESByDesKey(rb.res_body, Encoding.UTF8, Const.static_user_info.admin_session_info.Employee.CompanySecretKey));
+        }
+
+        private static T Row<T>(Form page, Func<T, bool> match) where T : class
+        {
+            return F<DataGridView>(page, "dg_main").Rows.Cast<DataGridViewRow>().Select(r => (T)r.DataBoundItem).FirstOrDefault(match);
+        }
+
+        private static void Select(Form page, object model)
+        {
+            DataGridView dg = F<DataGridView>(page, "dg_main");
+            dg.CurrentCell = dg.Rows.Cast<DataGridViewRow>().First(r => r.DataBoundItem == model).Cells[0];
+        }
+
+        private static void DoubleClick(Form page)
+        {
+            DataGridView dg = F<DataGridView>(page, "dg_main");
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dg, new object[] { new DataGridViewCellEventArgs(0, dg.CurrentRow.Index) });
+        }
+
+        private void Pick(Control picker, string item)
+        {
+            ComboBox cb = F<ComboBox>(picker, "cbMain");
+            Until(() => cb.Items.Count > 0 ? cb : null).SelectedItem = item;
+        }
+
+        private static void Origin(District district, params string[] codes)
+        {
+            string[] boxes = { "cbProvince", "cbCity", "cbArea" };
+            for (int i = 0; i < 3; i++) F<ComboBox>(district, boxes[i]).SelectedValue = codes[i];
+        }
+
+        private static int Serial(string no)
+        {
+            return int.Parse(new string(no.Where(char.IsDigit).ToArray()));
+        }
+
+        private static string Jpeg()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "base-data-test.jpg");
+            using (var bmp = new Bitmap(600, 400))
+            {
+                using (Graphics g = Graphics.FromImage(bmp)) g.FillEllipse(Brushes.SteelBlue, 50, 50, 500, 300);
+                bmp.Save(path, ImageFormat.Jpeg);
+            }
+            return path;
+        }
+
+        private static T F<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo fi = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+                if (fi != null) return (T)fi.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
+
+        private static string Text(Form f, string box)
+        {
+            string text = F<TextBox>(f, box).Text;
+            return text == "" ? null : text;
+        }
+
+        private static void Set(Form f, string box, string text)
+        {
+            F<TextBox>(f, box).Text = text;
+        }
+
+        /// <summary>The shell's buttons are made unselectable (CommonUtil.SetButton), so a click is OnClick.</summary>
+        private static void Click(object f, string button)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(F<Button>(f, button), new object[] { EventArgs.Empty });
+        }
+
+        private static void Link(Form f, string link)
+        {
+            LinkLabel l = F<LinkLabel>(f, link);
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(l, new object[] { new LinkLabelLinkClickedEventArgs(l.Links[0]) });
+        }
+    }
+}

@@ -1,0 +1,281 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using OBLADEX;
+using obladex.bll;
+using obladex.frm.sys;
+using obladex.model;
+using obladex.util;
+using Xunit;
+
+namespace obladex.Tests
+{
+    /// <summary>Jobs E1–E6: 系统管理 → 操作员设置 from the shell, against the stand-in service.</summary>
+    [Collection("service")]
+    public class EmployeeTests
+    {
+        private readonly List<string> said = new List<string>();
+        private readonly List<Func<Form, bool>> steps = new List<Func<Form, bool>>();
+        private bool confirm = true, busy;
+        private FrmFlatMain main;
+
+        public EmployeeTests(ServiceFixture service) { }
+
+        [Fact]
+        public void E1_list_shows_the_seeded_operators_with_their_warehouse_names()
+        {
+            Ui(() =>
+            {
+                FrmSysEmployee page = Open();
+                sys_employee_model clerk = Until(() => Row(page, "clerk"));
+                Assert.Equal(new[] { "王小丽", "南京西路门店", "南京西路门店", "否", "开启" }, new[] { clerk.EmployeeName, clerk.WarehouseName, clerk.AuthorizationWarehouseName, clerk.IsManagerName, clerk.LockedName });
+                Assert.Equal("嘉定总仓,南京西路门店", Row(page, "admin").AuthorizationWarehouseName);
+            });
+        }
+
+        [Fact]
+        public void E2_add_refuses_an_empty_name_and_a_duplicate_code_and_stores_a_new_operator()
+        {
+            string code = "e2" + Environment.TickCount % 100000, refused = null;
+            Ui(() =>
+            {
+                FrmSysEmployee page = Open();
+                Until(() => Row(page, "admin"));
+                Step<FrmSysEmployeeAdd>(f => { Set(f, "tbEmployeeCode", code); Click(f, "btn_add"); Set(f, "tbEmployeeName", "赵新"); Set(f, "tbPassword", "abc123"); Set(f, "tbMobile", "13700001111");
+                    Tick(F<DataGridView>(f, "dg_main"), "S01"); F<ComboBox>(f, "tbWarehouse").SelectedValue = "S01"; Click(f, "btn_add"); });
+                Click(page, "btnAdd");
+                Assert.Equal(new[] { "员工编码和员工名字不能为空！", "添加成功！" }, said);
+                sys_employee_model added = Until(() => Row(page, code));
+                Assert.Equal(new[] { "赵新", "13700001111", "南京西路门店", "南京西路门店", "否" }, new[] { added.EmployeeName, added.Mobile, added.WarehouseName, added.AuthorizationWarehouseName, added.IsManagerName });
+                Step<FrmSysEmployeeAdd>(f => { Set(f, "tbEmployeeCode", code); Set(f, "tbEmployeeName", "重复"); Click(f, "btn_add");
+                    refused = Until(() => F<Label>(f, "lb_msg").Text == "" ? null : F<Label>(f, "lb_msg").Text); f.Close(); });
+                Click(page, "btnAdd");
+                Assert.Contains("已存在", refused);
+                Assert.Equal("登录成功", Login(code, "abc123"));
+            });
+        }
+
+        [Fact]
+        public void E3_edit_changes_name_mobile_expiry_lock_warehouses_and_password()
+        {
+            Ui(() =>
+            {
+                string code = NewOperator("e3");
+                FrmSysEmployee page = Open();
+                Select(page, Until(() => Row(page, code)));
+                DateTime shown = default;
+                Step<FrmSysEmployeeEdit>(f => { shown = F<DateTimePicker>(f, "ckExpireTime").Value.Date; Set(f, "tbEmployeeName", ""); Click(f, "btn_edit"); Set(f, "tbEmployeeName", "钱改名"); Set(f, "tbMobile", "13900002222"); Set(f, "tbPassword", "new456");
+                    F<DateTimePicker>(f, "ckExpireTime").Value = new DateTime(2031, 5, 6); F<CheckBox>(f, "ckLocked").Checked = true;
+                    F<ComboBox>(f, "tbWarehouse").SelectedValue = "S01"; Tick(F<DataGridView>(f, "dg_main"), "S01"); Click(f, "btn_edit"); });
+                Click(page, "btnEdit");
+                Assert.Equal(new DateTime(2030, 1, 2), shown);
+                Assert.Equal(new[] { "员工编码和员工名字不能为空！", "修改成功！" }, said);
+                sys_employee_model e = Until(() => Row(page, code)?.EmployeeName == "钱改名" ? Row(page, code) : null);
+                Assert.Equal(new[] { "13900002222", "2031-05-06", "锁定", "南京西路门店", "嘉定总仓,南京西路门店" }, new[] { e.Mobile, e.ExpireTime.ToString("yyyy-MM-dd"), e.LockedName, e.WarehouseName, e.AuthorizationWarehouseName });
+                Assert.Equal("该用户已被锁定，请联系管理员！", Login(code, "new456"));
+            });
+        }
+
+        [Fact]
+        public void E4_delete_asks_first_and_removes_the_operator()
+        {
+            Ui(() =>
+            {
+                string code = NewOperator("e4");
+                FrmSysEmployee page = Open();
+                Select(page, Until(() => Row(page, code)));
+                confirm = false;
+                Click(page, "btnDel");
+                confirm = true;
+                Click(page, "btnDel");
+                Assert.Equal(new[] { "删除后不可恢复！确认要删除吗？", "删除后不可恢复！确认要删除吗？" }, said);
+                Until(() => Row(page, code) == null ? page : null);
+                Assert.Equal("用户名或密码错误！", Login(code, "pw"));
+            });
+        }
+
+        [Fact]
+        public void E5_privileges_ticked_are_stored_and_an_administrator_is_refused()
+        {
+            string[] ticked = null;
+            Ui(() =>
+            {
+                string code = NewOperator("e5");
+                FrmSysEmployee page = Open();
+                Select(page, Until(() => Row(page, "admin")));
+                Click(page, "btnSetPri");
+                Assert.Equal("要设置的帐号为管理员帐号，管理员有全部权限！", said.Single());
+                Select(page, Row(page, code));
+                Step<FrmSysPrivilege>(f =>
+                {
+                    TreeNode[] nodes = Nodes(f);
+                    foreach (TreeNode n in nodes.Where(n => n.Text == "客户管理" || n.Text == "调拨单"))
+                    {
+                        n.Checked = true;
+                        typeof(TreeView).GetMethod("OnAfterCheck", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(n.TreeView, new object[] { new TreeViewEventArgs(n, TreeViewAction.ByMouse) });
+                    }
+                    if (nodes.Length > 0) { Click(f, "btn_auth"); Until(() => said.Contains("操作成功！") ? f : null); Click(f, "btn_close"); }
+                    return nodes.Length > 0;
+                });
+                Click(page, "btnSetPri");
+                Step<FrmSysPrivilege>(f =>
+                {
+                    TreeNode[] nodes = Nodes(f);
+                    ticked = nodes.Where(n => n.Checked && n.Nodes.Count == 0).Select(n => n.Text).ToArray();
+                    if (nodes.Length > 0) Click(f, "btn_close");
+                    return nodes.Length > 0;
+                });
+                Click(page, "btnSetPri");
+            });
+            Assert.Equal(new[] { "客户列表", "新增客户", "调拨单" }, ticked);
+        }
+
+        [Fact]
+        public void E6_back_returns_to_the_system_menu()
+        {
+            Ui(() =>
+            {
+                Click(Open(), "btnBack");
+                Assert.Null(FuncUtil.FindFrm("frm_set_oper"));
+                Assert.IsType<FrmNagSet>(F<Panel>(main, "panelMain").Controls[0]);
+            });
+        }
+
+        /// <summary>Runs the body with a WinForms message loop that answers message boxes and runs the queued dialog steps.</summary>
+        private void Ui(Action body)
+        {
+            SynchronizationContext old = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) => Answer();
+            timer.Start();
+            try
+            {
+                body();
+                Assert.Empty(steps);
+            }
+            finally
+            {
+                timer.Dispose();
+                main?.Dispose();
+                SynchronizationContext.SetSynchronizationContext(old);
+            }
+        }
+
+        /// <summary>Logs in as admin and opens 系统管理 → 操作员设置 in the shell.</summary>
+        private FrmSysEmployee Open()
+        {
+            Assert.Equal("登录成功", Login("admin", "123456"));
+            said.Clear();
+            Const.main_form = main = new FrmFlatMain();
+            main.Show();
+            Click(main, "btnNagSet");
+            Click((Form)FuncUtil.FindFrm("frm_nag_set"), "btnAdminList");
+            return (FrmSysEmployee)FuncUtil.FindFrm("frm_set_oper");
+        }
+
+        /// <summary>Logs in through FrmLogin; returns "登录成功" or the message the login showed.</summary>
+        private string Login(string code, string password)
+        {
+            var f = new FrmLogin();
+            f.Show();
+            Set(f, "tbCompanyCode", "C001"); Set(f, "tbEmployeeCode", code); Set(f, "tbPassword", password);
+            int n = said.Count;
+            Click(f, "btn_login");
+            Until(() => f.Diglog == DialogResult.OK || said.Count > n ? f : null);
+            f.Dispose();
+            return f.Diglog == DialogResult.OK ? "登录成功" : said.Last();
+        }
+
+        private string NewOperator(string prefix)
+        {
+            string code = prefix + Environment.TickCount % 100000;
+            Login("admin", "123456");
+            var q = new sys_employee_model { EmployeeCode = code, EmployeeName = "测试" + code, Password = MD5.Encrypt("pw"), Warehouse = "W01", AuthorizationWarehouse = "W01", Locked = 2, ExpireTime = new DateTime(2030, 1, 2) };
+            var task = PostDataDeal.GetInstance().PostRequestDataAsync("/sys_employee/WinAdd", "sys_employee", "WinAdd", JsonUtil.ObjToJsonString(q), true);
+            Assert.Contains("成功", Until(() => task.IsCompleted ? task : null).Result.res_message);
+            return code;
+        }
+
+        private void Answer()
+        {
+            foreach (FrmSysInfo box in Application.OpenForms.OfType<FrmSysInfo>().Where(b => b.Visible).ToList())
+            {
+                said.Add(box.info_text);
+                Click(box, F<Button>(box, "btn_yes").Visible ? (confirm ? "btn_yes" : "btn_no") : "btn_ok");
+            }
+            // A step runs from the message queue, not inside this tick: Mono does not tick a timer again while its handler runs.
+            Func<Form, bool> step = steps.FirstOrDefault();
+            Form f = Application.OpenForms.Cast<Form>().LastOrDefault(d => d.Visible && d.Modal);
+            if (busy || step == null || f == null) return;
+            busy = true;
+            steps.Remove(step);
+            f.BeginInvoke((Action)(() => { if (!step(f)) steps.Insert(0, step); busy = false; }));
+        }
+
+        /// <summary>Queues an action on the next dialog of type T; a step returning false is tried again later.</summary>
+        private void Step<T>(Func<T, bool> act) where T : Form
+        {
+            steps.Add(f => f is T t && act(t));
+        }
+
+        private void Step<T>(Action<T> act) where T : Form
+        {
+            Step<T>(f => { act(f); return true; });
+        }
+
+        private static T Until<T>(Func<T> get, int ms = 20000) where T : class
+        {
+            var watch = Stopwatch.StartNew();
+            T value;
+            while ((value = get()) == null)
+            {
+                if (watch.ElapsedMilliseconds > ms) throw new TimeoutException();
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            return value;
+        }
+
+        private static sys_employee_model Row(FrmSysEmployee page, string code)
+        {
+            return F<DataGridView>(page, "dg_main").Rows.Cast<DataGridViewRow>().Select(r => (sys_employee_model)r.DataBoundItem).FirstOrDefault(m => m.EmployeeCode == code);
+        }
+
+        private static void Select(FrmSysEmployee page, sys_employee_model model)
+        {
+            DataGridView dg = F<DataGridView>(page, "dg_main");
+            dg.CurrentCell = dg.Rows.Cast<DataGridViewRow>().First(r => r.DataBoundItem == model).Cells["EmployeeCode"];
+        }
+
+        private static void Tick(DataGridView dg, string warehouse)
+        {
+            dg.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["WarehouseCode"].Value == warehouse).Cells["cb_check"].Value = true;
+        }
+
+        private static TreeNode[] Nodes(Form f)
+        {
+            IEnumerable<TreeNode> all(TreeNodeCollection c) => c.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(all(n.Nodes)));
+            return all(F<TreeView>(f, "tr_main").Nodes).ToArray();
+        }
+
+        private static T F<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
+        }
+
+        private static void Set(Form f, string box, string text)
+        {
+            F<TextBox>(f, box).Text = text;
+        }
+
+        private static void Click(object f, string button)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(F<Button>(f, button), new object[] { EventArgs.Empty });
+        }
+    }
+}

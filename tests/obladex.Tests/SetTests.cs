@@ -1,0 +1,329 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using OBLADEX;
+using obladex.bll;
+using obladex.frm.sys;
+using obladex.model;
+using obladex.util;
+using obladex.util.Controls;
+using obladex.util.Helpers;
+using Xunit;
+
+namespace obladex.Tests
+{
+    /// <summary>Jobs W1, X1–X3, Y1: 系统管理 → 仓库门店设置 / 快递设置 / 职员档案 from the shell, against the stand-in service.</summary>
+    [Collection("service")]
+    public class SetTests
+    {
+        private readonly ServiceFixture service;
+        private readonly List<string> said = new List<string>();
+        private readonly List<Func<Form, bool>> steps = new List<Func<Form, bool>>();
+        private FrmFlatMain main;
+
+        public SetTests(ServiceFixture service) { this.service = service; }
+
+        [Fact]
+        public void W1_warehouse_name_and_type_are_edited_the_list_shows_them_and_the_cache_is_dropped()
+        {
+            wms_warehouse_model seeded = null;
+            Ui(() =>
+            {
+                FrmSysShop page = Open<FrmSysShop>("btnWarehouse", "frm_set_warehouse");
+                seeded = Until(() => Row<wms_warehouse_model>(page, m => m.WarehouseCode == "S01"));
+                seeded = JsonUtil.Deserialize<wms_warehouse_model>(JsonUtil.ObjToJsonString(seeded));
+                Assert.Contains(wms_warehouseBll.GetInstance().GetAllWarehouse(), m => m.WarehouseName == "南京西路门店");
+                Select(page, Row<wms_warehouse_model>(page, m => m.WarehouseCode == "S01"));
+                Step<FrmSysShopEdit>(f => { F<TextBox>(f, "tbWarehouseName").Text = ""; Click(f, "btn_edit");
+                    F<TextBox>(f, "tbWarehouseName").Text = "南京西路仓"; F<RadioButton>(f, "skHouseType1").Checked = true; Click(f, "btn_edit"); });
+                object shown = F<DataGridView>(page, "dg_main").DataSource;
+                Click(page, "btnEdit");
+                Assert.Equal(new[] { "仓库编码和仓库名字不能为空！", "修改成功！" }, said);
+                Until(() => F<DataGridView>(page, "dg_main").DataSource != shown ? page : null);
+                Assert.Equal("仓库", Row<wms_warehouse_model>(page, m => m.WarehouseCode == "S01" && m.WarehouseName == "南京西路仓").HouseTypeName);
+                Assert.Contains(wms_warehouseBll.GetInstance().GetAllWarehouse(), m => m.WarehouseName == "南京西路仓");
+                Post("/wms_warehouse/WinEdit", "wms_warehouse", "WinEdit", seeded);
+                wms_warehouseBll.GetInstance().SetAllWarehouseNull();
+            });
+        }
+
+        [Fact]
+        public void X1_waybill_template_text_and_line_are_added_moved_saved_and_reloaded()
+        {
+            Keep("SF", () => Ui(() =>
+            {
+                FrmSysShipType page = OpenShipType("SF");
+                int before = 0;
+                Control[] reopened = null;
+                Step<FrmSysShipTypeExpressEdit>(f =>
+                {
+                    before = Canvas(f).Controls.Count;
+                    F<ToolStripMenuItem>(f, "menuItemText").PerformClick();
+                    F<ToolStripMenuItem>(f, "btn_add_l_line").PerformClick();
+                    foreach (Keys k in new[] { Keys.A, Keys.Right, Keys.Right, Keys.Down }) KeyUp(f, Keys.Control | k);
+                    F<ToolStripButton>(f, "btn_save").PerformClick();
+                    Click(f, "skinButton1");
+                });
+                Click(page, "btnEdit");
+                Step<FrmSysShipTypeExpressEdit>(f => { reopened = Canvas(f).Controls.Cast<Control>().ToArray(); Click(f, "skinButton1"); });
+                Click(page, "btnEdit");
+                Assert.Equal("保存快递打印模板成功！", said[0]);
+                Assert.Equal(before + 2, reopened.Length);
+                Assert.Equal(new System.Drawing.Point(2, 1), reopened.OfType<TextBoxExt>().Single(t => t.Text == "新增文本内容").Location);
+                Assert.Contains(reopened.OfType<LabelExt>(), l => l.Location == new System.Drawing.Point(2, 1) && l.Size == new System.Drawing.Size(400, 5));
+                Assert.Equal(new System.Drawing.Point(22, 16), reopened.OfType<TextBoxExt>().Single(t => t.Text == "顺丰速运").Location);
+            }));
+        }
+
+        [Fact]
+        public void X2_restore_default_brings_back_the_service_template()
+        {
+            string[] shown = null;
+            Ui(() =>
+            {
+                FrmSysShipType page = OpenShipType("YTO");
+                Step<FrmSysShipTypeExpressEdit>(f =>
+                {
+                    F<ToolStripMenuItem>(f, "menuItemText").PerformClick();
+                    F<ToolStripButton>(f, "btn_save").PerformClick();
+                    F<ToolStripButton>(f, "btn_return_setting").PerformClick();
+                    shown = Canvas(f).Controls.OfType<TextBoxExt>().Select(t => t.Text).ToArray();
+                    Click(f, "skinButton1");
+                });
+                Click(page, "btnEdit");
+            });
+            string xml = new WebClient { Encoding = Encoding.UTF8 }.DownloadString(service.Url + "/PrintTemplate/Express/ExpressXml/YTO.xml");
+            string[] served = DrawHelper.GetDrawItemFromXmlString(xml).OfType<DrawText>().Select(t => t.Text).ToArray();
+            Assert.Equal(new[] { "保存快递打印模板成功！", "重置成功！" }, said);
+            Assert.Equal(new[] { "圆通速递", "寄件人：", "收件人：" }, served);
+            Assert.Equal(served, shown);
+            Assert.Equal(served, DrawHelper.GetDrawItem(Template("YTO")).OfType<DrawText>().Select(t => t.Text));
+        }
+
+        [Fact]
+        public void X3_edit_saves_the_ship_type_and_closing_saves_the_template()
+        {
+            Keep("YTO", () => Ui(() =>
+            {
+                Post("/sys_ship_type/WinEdit", "sys_ship_type", "WinEdit", new sys_ship_type { ShipTypeCode = "YTO", ShipTypeName = "圆通速递", PrintBackgroundPic = "yto.jpg" });
+                FrmSysShipType page = OpenShipType("YTO");
+                Step<FrmSysShipTypeExpressEdit>(f => { F<ToolStripMenuItem>(f, "menuItemText").PerformClick(); Click(f, "btn_edit"); });
+                Click(page, "btnEdit");
+                Assert.Equal(new[] { "修改成功！", "请确认是否保存？，点“是”保存然后退出，点“否”直接退出！" }, said);
+                Assert.Equal("", Until(() => Row<sys_ship_type>(page, s => s.ShipTypeCode == "YTO" && s.PrintBackgroundPic == "")).PrintBackgroundPic);
+                Assert.Contains(DrawHelper.GetDrawItem(Template("YTO")).OfType<DrawText>(), t => t.Text == "新增文本内容");
+            }));
+        }
+
+        [Fact]
+        public void Y1_staff_column_titles_visibility_and_width_are_saved_and_shown_again()
+        {
+            string[] again = null;
+            Ui(() =>
+            {
+                FrmSysStaff page = Open<FrmSysStaff>("btnEmpList", "frm_set_staff");
+                DataGridView list = F<DataGridView>(page, "dg_main");
+                Until(() => list.Rows.Count > 0 ? list : null);
+                Assert.Equal("电话", list.Columns["StaffPhone"].HeaderText);
+                Step<FrmSysStaffColum>(f =>
+                {
+                    DataGridView dg = F<DataGridView>(f, "dg_main");
+                    if (dg.Rows.Count == 0) return false;
+                    Assert.True(Type(dg, Setting(dg, "StaffPhone").Cells["column_display_name"], "手机"));
+                    dg.CurrentCell = Setting(dg, "StaffAddr").Cells["column_visible"];
+                    ComboBox show = F<ComboBox>(f, "cmb_Show");
+                    show.SelectedIndex = show.FindStringExact("隐藏");
+                    Assert.False(Type(dg, Setting(dg, "StaffPhone").Cells["column_size"], "宽"));
+                    Assert.True(Type(dg, dg.CurrentCell, "150"));
+                    Click(f, "btnEdit");
+                    return true;
+                });
+                Click(page, "btnColumn");
+                Assert.Equal(new[] { "请输入整数，或点确定后按ESC键结束输入！", "修改成功！" }, said);
+                Until(() => list.Columns.Contains("StaffPhone") && list.Columns["StaffPhone"].HeaderText == "手机" ? list : null);
+                Assert.Equal(150, list.Columns["StaffPhone"].Width);
+                Assert.False(list.Columns["StaffAddr"].Visible);
+                Step<FrmSysStaffColum>(f =>
+                {
+                    DataGridView dg = F<DataGridView>(f, "dg_main");
+                    if (dg.Rows.Count == 0) return false;
+                    again = new[] { Setting(dg, "StaffPhone").Cells["column_display_name"].Value, Setting(dg, "StaffPhone").Cells["column_size"].Value, Setting(dg, "StaffAddr").Cells["column_visible"].Value, Setting(dg, "StaffCode").Cells["column_visible"].Value }.Select(Convert.ToString).ToArray();
+                    Click(f, "btn_close");
+                    return true;
+                });
+                Click(page, "btnColumn");
+            });
+            Assert.Equal(new[] { "手机", "150", "隐藏", "显示" }, again);
+        }
+
+        private FrmSysShipType OpenShipType(string code)
+        {
+            FrmSysShipType page = Open<FrmSysShipType>("btnExpress", "frm_set_express");
+            Select(page, Until(() => Row<sys_ship_type>(page, s => s.ShipTypeCode == code)));
+            return page;
+        }
+
+        private static string Template(string code)
+        {
+            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrintTemplate", "Express", "ExpressXml", code + ".xml");
+        }
+
+        /// <summary>Runs the body and puts the ship type's template file back as it was.</summary>
+        private static void Keep(string code, Action body)
+        {
+            string text = File.ReadAllText(Template(code));
+            try { body(); }
+            finally { File.WriteAllText(Template(code), text); }
+        }
+
+        private static Control Canvas(Form f)
+        {
+            return F<Control>(f, "picShipType");
+        }
+
+        private static DataGridViewRow Setting(DataGridView dg, string column)
+        {
+            return dg.Rows.Cast<DataGridViewRow>().Single(r => ((sys_column_setting_model)r.DataBoundItem).column_value == column);
+        }
+
+        /// <summary>Types into a grid cell as a user would; false when the grid refuses the value.</summary>
+        private static bool Type(DataGridView dg, DataGridViewCell cell, string text)
+        {
+            dg.CurrentCell = cell;
+            dg.BeginEdit(true);
+            dg.EditingControl.Text = text;
+            return dg.EndEdit();
+        }
+
+        private static void KeyUp(Form f, Keys keys)
+        {
+            typeof(Control).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { new KeyEventArgs(keys) });
+        }
+
+        /// <summary>Runs the body with timers that answer message boxes and run the queued dialog steps.</summary>
+        private void Ui(Action body)
+        {
+            SynchronizationContext old = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            var boxes = new System.Windows.Forms.Timer { Interval = 50 };
+            var dialogs = new System.Windows.Forms.Timer { Interval = 50 };
+            boxes.Tick += (s, e) => Answer();
+            dialogs.Tick += (s, e) => Run();
+            boxes.Start();
+            dialogs.Start();
+            try
+            {
+                body();
+                Assert.Empty(steps);
+            }
+            finally
+            {
+                boxes.Dispose();
+                dialogs.Dispose();
+                main?.Dispose();
+                SynchronizationContext.SetSynchronizationContext(old);
+            }
+        }
+
+        /// <summary>Logs in as admin through FrmLogin and opens 系统管理 → the button's page in the shell.</summary>
+        private T Open<T>(string button, string key) where T : Form
+        {
+            var login = new FrmLogin();
+            login.Show();
+            F<TextBox>(login, "tbCompanyCode").Text = "C001"; F<TextBox>(login, "tbEmployeeCode").Text = "admin"; F<TextBox>(login, "tbPassword").Text = "123456";
+            Click(login, "btn_login");
+            Until(() => login.Diglog == DialogResult.OK ? login : null);
+            login.Dispose();
+            Const.main_form = main = new FrmFlatMain();
+            main.Show();
+            Click(main, "btnNagSet");
+            Click((Form)FuncUtil.FindFrm("frm_nag_set"), button);
+            return (T)FuncUtil.FindFrm(key);
+        }
+
+        private void Post(string url, string controller, string action, object query)
+        {
+            var task = PostDataDeal.GetInstance().PostRequestDataAsync(url, controller, action, JsonUtil.ObjToJsonString(query));
+            Assert.Contains("成功", Until(() => task.IsCompleted ? task : null).Result.res_message);
+        }
+
+        private void Answer()
+        {
+            File.AppendAllText("/tmp/set-scratch/trace.txt", DateTime.Now.ToString("HH:mm:ss.fff ") + string.Join(",", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + (f.Visible ? "+" : "-"))) + " said=" + string.Join("|", said) + "\n");
+            foreach (FrmSysInfo box in Application.OpenForms.OfType<FrmSysInfo>().Where(b => b.Visible).ToList())
+            {
+                said.Add(box.info_text);
+                Click(box, "btn_ok");
+            }
+            foreach (Form box in Application.OpenForms.Cast<Form>().Where(b => b.Visible && b.GetType().Name == "MessageBoxForm").ToList())
+            {
+                said.Add(F<string>(box, "msgbox_text"));
+                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(F<Button[]>(box, "buttons")[0], new object[] { EventArgs.Empty });
+            }
+        }
+
+        /// <summary>Runs the queued dialog steps; on its own timer, since Mono does not fire a timer again while its Tick handler waits in a modal box.</summary>
+        private void Run()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
+            {
+                Func<Form, bool> step = steps.FirstOrDefault();
+                if (step == null) return;
+                steps.Remove(step);
+                if (!step(f)) steps.Insert(0, step);
+            }
+        }
+
+        /// <summary>Queues an action on the next dialog of type T; a step returning false is tried again later.</summary>
+        private void Step<T>(Func<T, bool> act) where T : Form
+        {
+            steps.Add(f => f is T t && act(t));
+        }
+
+        private void Step<T>(Action<T> act) where T : Form
+        {
+            Step<T>(f => { act(f); return true; });
+        }
+
+        private static T Until<T>(Func<T> get, int ms = 20000) where T : class
+        {
+            var watch = Stopwatch.StartNew();
+            T value;
+            while ((value = get()) == null)
+            {
+                if (watch.ElapsedMilliseconds > ms) throw new TimeoutException();
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            return value;
+        }
+
+        private static T Row<T>(Form page, Func<T, bool> match) where T : class
+        {
+            return F<DataGridView>(page, "dg_main").Rows.Cast<DataGridViewRow>().Select(r => (T)r.DataBoundItem).FirstOrDefault(match);
+        }
+
+        private static void Select(Form page, object item)
+        {
+            DataGridView dg = F<DataGridView>(page, "dg_main");
+            dg.CurrentCell = dg.Rows.Cast<DataGridViewRow>().First(r => r.DataBoundItem == item).Cells[0];
+        }
+
+        private static T F<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
+        }
+
+        private static void Click(object f, string button)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(F<Button>(f, button), new object[] { EventArgs.Empty });
+        }
+    }
+}
