@@ -758,6 +758,7 @@ namespace obladex.frm.sys
             this.menuItemLineV = new ToolStripMenuItem();
             this.colorShow = new ColorDialog();
             this.pnlImg = new SkinPanel();
+            this.loading1 = new Loading { Location = new Point(360, 296), Visible = false };
             this.toolMenuPens.SuspendLayout();
             this.skinPanel7.SuspendLayout();
             ((ISupportInitialize)(this.picShipType)).BeginInit();
@@ -1080,6 +1081,7 @@ namespace obladex.frm.sys
             this.BackgroundImage = ((Image)(resources.GetObject("$this.BackgroundImage")));
             this.BackgroundImageLayout = ImageLayout.Stretch;
             this.ClientSize = new Size(924, 639);
+            this.Controls.Add(this.loading1);
             this.Controls.Add(this.skinPanel7);
             this.Controls.Add(this.pnlImg);
             this.Controls.Add(this.lb_msg);

@@ -540,7 +540,7 @@ namespace obladex.util
 
             ArrayList arrayList = new ArrayList();
 
-            foreach (Enum value in Enum.GetValues(type))
+            foreach (Enum value in System.Linq.Enumerable.Distinct(System.Linq.Enumerable.Cast<Enum>(Enum.GetValues(type))))
                 arrayList.Add(new KeyValuePair<string, string>(value.GetHashCode().ToString(), GetEnumDescription(value)));
 
             return arrayList;
@@ -894,7 +894,7 @@ namespace obladex.util
         {
             string strValue = enumSubitem.ToString();
 
-            FieldInfo fieldinfo = enumSubitem.GetType().GetField(strValue);
+            FieldInfo fieldinfo = System.Linq.Enumerable.FirstOrDefault(enumSubitem.GetType().GetFields(), f => f.IsLiteral && f.GetValue(null).Equals(enumSubitem) && f.IsDefined(typeof(System.ComponentModel.DescriptionAttribute), false)) ?? enumSubitem.GetType().GetField(strValue);
             if (fieldinfo != null)
             {
                 Object[] objs = fieldinfo.GetCustomAttributes(typeof(System.ComponentModel.DescriptionAttribute), false);

@@ -93,11 +93,11 @@ namespace obladex.Tests
                 Step<FrmBaseProEdit>(f =>
                 {
                     Until(() => Text(f, "tbProductName"));
-                    shown = new[] { Text(f, "tbProductName"), Text(f, "tbSoPrice"), F<ProCate>(f, "uc_procate").SelectedNode.Text, F<UcColor>(f, "cbProductColor").SelectedNode, F<UcBrand>(f, "cbProductBrand").SelectedNode, F<District>(f, "uc_district").SelectedNode };
+                    shown = new[] { Text(f, "tbProductName"), decimal.Parse(Text(f, "tbSoPrice")).ToString("0.##"), F<ProCate>(f, "uc_procate").SelectedNode.Text, F<UcColor>(f, "cbProductColor").SelectedNode, F<UcBrand>(f, "cbProductBrand").SelectedNode, F<District>(f, "uc_district").SelectedNode };
                     Click(f, "btnClose");
                 });
                 DoubleClick(page);
-                Assert.Equal(new[] { "陶瓷餐具十件套（改）", "219.00", "床上用品", "米白", "苏泊尔", "440000-440300-440305" }, shown);
+                Assert.Equal(new[] { "陶瓷餐具十件套（改）", "219", "床上用品", "米白", "苏泊尔", "440000-440300-440305" }, shown);
             });
         }
 

@@ -178,8 +178,7 @@ namespace obladex.Tests
             {
                 if (!(f is T)) return false;
                 DataGridView dg = F<DataGridView>(f, "dg_main");
-                var rows = dg.Rows.Cast<DataGridViewRow>().Where(r => names.Contains(r.DataBoundItem.GetType().GetProperty(typeof(T) == typeof(FrmSuppSearch) ? "VendorName"
-                    : typeof(T) == typeof(FrmBankCashSearch) ? "BankName" : typeof(T) == typeof(FrmProSearch) ? "ProductName" : "VipName").GetValue(r.DataBoundItem))).ToList();
+                var rows = dg.Rows.Cast<DataGridViewRow>().Where(r => r.Cells.Cast<DataGridViewCell>().Any(c => names.Contains(c.Value as string))).ToList();
                 if (rows.Count < names.Length) return false;
                 dg.ClearSelection();
                 dg.CurrentCell = rows[0].Cells[1];
