@@ -67,7 +67,7 @@ namespace obladex.frm.sys
         private void DisplayData()
         {
             string[,] fields = {
-                { "订单号", _model.SOCode }, { "订单状态", _model.StatusName }, { "下单日期", _model.OrderDate }, { "来源", _model.SOFromName },
+                { "订单号", _model.SOCode }, { "订单状态", _model.StatusName }, { "下单日期", _model.OrderDate }, { "来源", _model.SoFromName },
                 { "客户", _model.VipName }, { "联系人", _model.VipContact }, { "联系电话", _model.VipPhone }, { "仓库", _model.WarehouseName },
                 { "客户地址", _model.VipAddr }, { "业务员", _model.SalesManName }, { "付款方式", _model.PayTypeName }, { "付款日期", _model.PayDate },
                 { "交货日期", _model.DeliveryDate }, { "订单金额", _model.SOAmt.ToString("0.00") },

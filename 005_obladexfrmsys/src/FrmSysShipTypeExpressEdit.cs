@@ -132,7 +132,7 @@ namespace obladex.frm.sys
 
         private void btn_close_Click(object sender, EventArgs e)
         {
-            this.Hide();
+            this.Close();
         }
 
         private void btn_edit_Click(object sender, EventArgs e)

@@ -131,7 +131,7 @@ namespace obladex.frm.sys
         {
             // Hides rather than closes, so the instance and DialogResult survive and the form can
             // be shown again.
-            this.Hide();
+            this.Close();
         } 
         #endregion
 

@@ -99,6 +99,7 @@ namespace obladex.frm.sys {
 			this.dg_main.TabIndex = 135;
 			this.dg_main.CellMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dg_main_CellMouseClick);
 			this.dg_main.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.dg_main_CellValidating);
+			this.dg_main.DataError += (s, e) => obladex.util.CommonOperation.GetInstance().OpenOperOk("请输入整数，或点确定后按ESC键结束输入！", obladex.model.FrmInfoType.SUCCESS);
 			this.dg_main.ColumnWidthChanged += new System.Windows.Forms.DataGridViewColumnEventHandler(this.dg_main_ColumnWidthChanged);
 			this.dg_main.CurrentCellChanged += new System.EventHandler(this.dg_main_CurrentCellChanged);
 			this.dg_main.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.dg_main_DataBindingComplete);

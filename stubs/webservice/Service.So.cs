@@ -39,7 +39,7 @@ namespace webservice
             m.SalesManName = (string)db.Get("sys_employee", r.CompanyCode, "EmployeeCode", m.SalesManCode)?["EmployeeName"];
             m.PayTypeName = BusDesc(typeof(PayType), m.PayType);
             m.StatusName = BusDesc(typeof(SOStatus), m.Status);
-            m.SOFromName = BusDesc(typeof(SOFrom), m.SOFrom);
+            m.SoFromName = BusDesc(typeof(SOFrom), m.SOFrom);
             return m;
         }
 

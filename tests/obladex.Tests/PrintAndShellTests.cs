@@ -64,8 +64,8 @@ namespace obladex.Tests
             string log = Path.Combine(dir, "AutoUpdater", "AutoUpdate.log");
             File.Delete(log);
             Shell(main => ((ToolStripMenuItem)F<object>(main, "item_update")).PerformClick());
-            Until(() => File.Exists(log) ? log : null);
-            Assert.EndsWith(" 烨客进销存 0", File.ReadAllLines(log).Last());
+            string line = Until(() => File.Exists(log) ? File.ReadAllLines(log).LastOrDefault() : null);
+            Assert.EndsWith(" 烨客进销存 0", line);
         }
 
         [Fact]

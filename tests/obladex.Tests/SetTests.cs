@@ -33,24 +33,28 @@ namespace obladex.Tests
         [Fact]
         public void W1_warehouse_name_and_type_are_edited_the_list_shows_them_and_the_cache_is_dropped()
         {
-            wms_warehouse_model seeded = null;
             Ui(() =>
             {
                 FrmSysShop page = Open<FrmSysShop>("btnWarehouse", "frm_set_warehouse");
-                seeded = Until(() => Row<wms_warehouse_model>(page, m => m.WarehouseCode == "S01"));
-                seeded = JsonUtil.Deserialize<wms_warehouse_model>(JsonUtil.ObjToJsonString(seeded));
+                wms_warehouse_model seeded = JsonUtil.Deserialize<wms_warehouse_model>(JsonUtil.ObjToJsonString(Until(() => Row<wms_warehouse_model>(page, m => m.WarehouseCode == "S01"))));
                 Assert.Contains(wms_warehouseBll.GetInstance().GetAllWarehouse(), m => m.WarehouseName == "南京西路门店");
                 Select(page, Row<wms_warehouse_model>(page, m => m.WarehouseCode == "S01"));
                 Step<FrmSysShopEdit>(f => { F<TextBox>(f, "tbWarehouseName").Text = ""; Click(f, "btn_edit");
                     F<TextBox>(f, "tbWarehouseName").Text = "南京西路仓"; F<RadioButton>(f, "skHouseType1").Checked = true; Click(f, "btn_edit"); });
                 object shown = F<DataGridView>(page, "dg_main").DataSource;
-                Click(page, "btnEdit");
-                Assert.Equal(new[] { "仓库编码和仓库名字不能为空！", "修改成功！" }, said);
-                Until(() => F<DataGridView>(page, "dg_main").DataSource != shown ? page : null);
-                Assert.Equal("仓库", Row<wms_warehouse_model>(page, m => m.WarehouseCode == "S01" && m.WarehouseName == "南京西路仓").HouseTypeName);
-                Assert.Contains(wms_warehouseBll.GetInstance().GetAllWarehouse(), m => m.WarehouseName == "南京西路仓");
-                Post("/wms_warehouse/WinEdit", "wms_warehouse", "WinEdit", seeded);
-                wms_warehouseBll.GetInstance().SetAllWarehouseNull();
+                try
+                {
+                    Click(page, "btnEdit");
+                    Assert.Equal(new[] { "仓库编码和仓库名字不能为空！", "修改成功！" }, said);
+                    Until(() => F<DataGridView>(page, "dg_main").DataSource != shown ? page : null);
+                    Assert.Equal("仓库", Row<wms_warehouse_model>(page, m => m.WarehouseCode == "S01" && m.WarehouseName == "南京西路仓").HouseTypeName);
+                    Assert.Contains(wms_warehouseBll.GetInstance().GetAllWarehouse(), m => m.WarehouseName == "南京西路仓");
+                }
+                finally
+                {
+                    Post("/wms_warehouse/WinEdit", "wms_warehouse", "WinEdit", seeded);
+                    wms_warehouseBll.GetInstance().SetAllWarehouseNull();
+                }
             });
         }
 
@@ -116,7 +120,7 @@ namespace obladex.Tests
                 Post("/sys_ship_type/WinEdit", "sys_ship_type", "WinEdit", new sys_ship_type { ShipTypeCode = "YTO", ShipTypeName = "圆通速递", PrintBackgroundPic = "yto.jpg" });
                 page.FillData();
                 Select(page, Until(() => Row<sys_ship_type>(page, s => s.PrintBackgroundPic == "yto.jpg")));
-                Step<FrmSysShipTypeExpressEdit>(f => { File.AppendAllText("/tmp/set-scratch/trace.txt", "step\n"); F<ToolStripMenuItem>(f, "menuItemText").PerformClick(); File.AppendAllText("/tmp/set-scratch/trace.txt", "text\n"); Click(f, "btn_edit"); File.AppendAllText("/tmp/set-scratch/trace.txt", "clicked\n"); });
+                Step<FrmSysShipTypeExpressEdit>(f => { F<ToolStripMenuItem>(f, "menuItemText").PerformClick(); Click(f, "btn_edit"); });
                 Click(page, "btnEdit");
                 Assert.Equal(new[] { "修改成功！", "请确认是否保存？，点“是”保存然后退出，点“否”直接退出！" }, said);
                 Assert.Equal("", Until(() => Row<sys_ship_type>(page, s => s.ShipTypeCode == "YTO" && s.PrintBackgroundPic == "")).PrintBackgroundPic);
@@ -262,7 +266,6 @@ namespace obladex.Tests
 
         private void Answer()
         {
-            File.AppendAllText("/tmp/set-scratch/trace.txt", DateTime.Now.ToString("HH:mm:ss.fff ") + string.Join(",", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + (f.Visible ? "+" : "-"))) + " said=" + string.Join("|", said) + " info=" + string.Join("|", Application.OpenForms.OfType<FrmSysInfo>().Select(b => b.info_text)) + " steps=" + steps.Count + " ed=" + string.Join("|", Application.OpenForms.OfType<FrmSysShipTypeExpressEdit>().Select(f => { try { return F<Label>(f, "lb_msg").Text + F<Control>(f, "loading1").Visible + Canvas(f).Controls.Count; } catch (Exception ex) { return ex.Message; } })) + "\n");
             foreach (FrmSysInfo box in Application.OpenForms.OfType<FrmSysInfo>().Where(b => b.Visible).ToList())
             {
                 said.Add(box.info_text);
@@ -275,7 +278,7 @@ namespace obladex.Tests
             }
         }
 
-        /// <summary>Runs the queued dialog steps; on its own timer, since Mono does not fire a timer again while its Tick handler waits in a modal box.</summary>
+        /// <summary>Runs the queued dialog steps, on a timer of its own so that a step waiting in a message box does not keep the box from being answered.</summary>
         private void Run()
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())

@@ -24,6 +24,6 @@ namespace obladex.model
         /// </summary>
         [Description("居中")]
         Center = 3,
-        [Description("左对齐")] LEFT = Left, [Description("右对齐")] RIGHT = Right, [Description("居中")] CENTER = Center
+        LEFT = Left, RIGHT = Right, CENTER = Center
     }
 }

@@ -13,6 +13,6 @@ namespace obladex.model
         Show = 1,
         [Description("隐藏")]
         Hide=2,
-        [Description("显示")] SHOW = Show, [Description("隐藏")] HIDE = Hide
+        SHOW = Show, HIDE = Hide
     }
 }

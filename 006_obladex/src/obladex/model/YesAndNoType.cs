@@ -13,6 +13,6 @@ namespace obladex.model
         Yes = 1,
         [Description("否")]
         No = 2,
-        [Description("是")] 是 = Yes, [Description("是")] YES = Yes, [Description("否")] 否 = No, [Description("否")] NO = No
+        是 = Yes, YES = Yes, 否 = No, NO = No
     }
 }

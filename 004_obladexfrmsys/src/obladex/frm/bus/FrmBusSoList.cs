@@ -127,7 +127,7 @@ namespace obladex.frm.bus
             this.dg_main.BackgroundColor = Color.White;
             this.dg_main.Columns.AddRange(new DataGridViewColumn[] {
                 Column("SOCode", "订单号", 150), Column("VipName", "客户", 160), Column("WarehouseName", "仓库", 110),
-                Column("SOFromName", "来源", 80), Column("PayTypeName", "付款方式", 80), Column("SOAmt", "订单金额", 90),
+                Column("SoFromName", "来源", 80), Column("PayTypeName", "付款方式", 80), Column("SOAmt", "订单金额", 90),
                 Column("CashPayAmt", "应收金额", 90), Column("StatusName", "状态", 80), Column("OrderDate", "下单日期", 150),
                 Column("ZhiDanMan", "制单人", 80), Column("Note", "备注", 160) });
             this.dg_main.Dock = DockStyle.Fill;
