@@ -259,8 +259,8 @@ namespace obladex.frm.sys
         }
 
         /// <summary>
-        /// Ctrl+C goes through btn_close_Click, which hides the form. FormClosing is not raised, so
-        /// no save prompt appears.
+        /// Ctrl+C goes through btn_close_Click, which closes the form, so FormClosing raises its save
+        /// prompt.
         /// </summary>
         private void FrmSysShopEdit_KeyDown(object sender, KeyEventArgs e)
         {

@@ -129,8 +129,8 @@ namespace obladex.frm.sys
         #region 关闭按钮
         private void btn_close_Click(object sender, EventArgs e)
         {
-            // Hides rather than closes, so the instance and DialogResult survive and the form can
-            // be shown again.
+            // A modal dialog is not disposed on Close, so the instance and DialogResult survive and
+            // the form can be shown again.
             this.Close();
         } 
         #endregion
