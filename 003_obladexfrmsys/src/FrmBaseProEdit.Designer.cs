@@ -478,6 +478,7 @@ namespace obladex.frm.sys
                                 {
                                     try
                                     {
+                                        Directory.CreateDirectory(Const.product_image_base_path);
                                         CommonUtil.Base64StringToImage(editModel.ImageBase64, Const.product_image_base_path + editModel.ImageSrc);
                                         Image sourceImg = Image.FromFile(Const.product_image_base_path + editModel.ImageSrc);
                                         Image loadImg = new Bitmap(sourceImg);

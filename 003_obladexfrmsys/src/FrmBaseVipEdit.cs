@@ -392,6 +392,7 @@ tbZip.Text=model.VipZip;
                                 {
                                     try
                                     {
+                                        Directory.CreateDirectory(Const.vip_image_base_path);
                                         CommonUtil.Base64StringToImage(model.ImageBase64, Const.vip_image_base_path + model.ImageSrc);
                                         //处理生成  
                                         Image image_tmp = Image.FromFile(Const.vip_image_base_path + model.ImageSrc);
@@ -1273,7 +1274,7 @@ tbZip.Text=model.VipZip;
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "编辑商品";
+            this.Text = "编辑会员";
             this.Load += new System.EventHandler(this.FrmSysStaffEdit_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmSysShopEdit_KeyDown);
             this.control_collect.ResumeLayout(false);

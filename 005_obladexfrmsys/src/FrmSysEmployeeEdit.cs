@@ -64,7 +64,7 @@ namespace obladex.frm.sys
 
         private void btn_close_Click(object sender, EventArgs e)
         {
-            base.Hide();
+            base.Close();
         }
 
         private void btn_edit_Click(object sender, EventArgs e)

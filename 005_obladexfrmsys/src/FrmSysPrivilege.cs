@@ -360,7 +360,7 @@ namespace obladex.frm.sys
   
         private void btn_close_Click(object sender, EventArgs e)
         {
-            this.Hide();
+            this.Close();
         }
     }
 }

@@ -67,9 +67,11 @@ namespace obladex.Tests
         [Fact]
         public void P2_edit_product_is_saved_and_shows_when_reopened()
         {
+            picture = Jpeg();
+            string n = (Environment.TickCount % 100000).ToString();
             Shell("btnProList", "frm_pro_list", page =>
             {
-                base_pro_model p = Until(() => Row<base_pro_model>(page, m => m.SysNo == 4));
+                base_pro_model p = Until(() => Row<base_pro_model>(page, m => m.ProductName == "汤锅" + n));
                 Select(page, p);
                 string code = null;
                 Step<FrmBaseProEdit>(f =>
@@ -78,27 +80,29 @@ namespace obladex.Tests
                     Set(f, "tbProductName", ""); Click(f, "btn_save");
                     Link(f, "linkProductCode");
                     code = Until(() => Text(f, "tbProductCode") != code0 ? Text(f, "tbProductCode") : null);
-                    Set(f, "tbProductName", "陶瓷餐具十件套（改）"); Set(f, "tbSoPrice", "219");
+                    Set(f, "tbProductName", "汤锅（改）" + n); Set(f, "tbSoPrice", "219");
                     F<ProCate>(f, "uc_procate").SetSelectValue(3);
                     Pick(F<UcColor>(f, "cbProductColor"), "米白");
                     Origin(F<District>(f, "uc_district"), "440000", "440300", "440305");
+                    Link(f, "linkLoadPic");
                     Click(f, "btn_save");
                 });
                 Click(page, "btnEdit");
                 Assert.Equal(new[] { "商品名称不能为空！", "修改成功！" }, said);
                 Assert.StartsWith("BH", code);
-                p = Until(() => Row<base_pro_model>(page, m => m.SysNo == 4 && m.ProductCode == code));
+                p = Until(() => Row<base_pro_model>(page, m => m.SysNo == p.SysNo && m.ProductCode == code));
                 Select(page, p);
+                Directory.Delete(Const.product_image_base_path, true);
                 string[] shown = null;
                 Step<FrmBaseProEdit>(f =>
                 {
                     Until(() => Text(f, "tbProductName"));
-                    shown = new[] { Text(f, "tbProductName"), decimal.Parse(Text(f, "tbSoPrice")).ToString("0.##"), F<ProCate>(f, "uc_procate").SelectedNode.Text, F<UcColor>(f, "cbProductColor").SelectedNode, F<UcBrand>(f, "cbProductBrand").SelectedNode, F<District>(f, "uc_district").SelectedNode };
+                    shown = new[] { Text(f, "tbProductName"), decimal.Parse(Text(f, "tbSoPrice")).ToString("0.##"), F<ProCate>(f, "uc_procate").SelectedNode.Text, F<UcColor>(f, "cbProductColor").SelectedNode, F<UcBrand>(f, "cbProductBrand").SelectedNode, F<District>(f, "uc_district").SelectedNode, (F<PictureBox>(f, "picImage").Image != null).ToString() };
                     Click(f, "btnClose");
                 });
                 DoubleClick(page);
-                Assert.Equal(new[] { "陶瓷餐具十件套（改）", "219", "床上用品", "米白", "苏泊尔", "440000-440300-440305" }, shown);
-            });
+                Assert.Equal(new[] { "汤锅（改）" + n, "219", "床上用品", "米白", "苏泊尔", "440000-440300-440305", "True" }, shown);
+            }, () => Add("base_pro_list", new base_pro_model { ProductName = "汤锅" + n, ProductSkuCode = "T" + n, ProductCode = "TC" + n, ProCateSysNo = 2, ProductBrand = "苏泊尔", ProductColor = "白色", ProductUnit = "个", ProductSize = "十件", SoPrice = 199, Status = 1, ProductType = 1, ProductOrigin = "320000-320500-320508" }));
         }
 
         [Fact]
@@ -132,14 +136,16 @@ namespace obladex.Tests
         [Fact]
         public void C2_edit_customer_is_saved_and_shows_when_reopened()
         {
+            string n = (Environment.TickCount % 100000).ToString();
             Shell("btnCussList", "frm_base_vip", page =>
             {
-                Select(page, Until(() => Row<base_vip_model>(page, m => m.SysNo == 2)));
+                base_vip_model v = Until(() => Row<base_vip_model>(page, m => m.VipName == "王强" + n));
+                Select(page, v);
                 Step<FrmBaseVipEdit>(f =>
                 {
                     Until(() => Text(f, "tbVipName"));
                     Set(f, "tbVipName", ""); Click(f, "btn_save");
-                    Set(f, "tbVipName", "张芳芳"); Set(f, "tbVipPhone", "13816520099");
+                    Set(f, "tbVipName", "王强强" + n); Set(f, "tbVipPhone", "13816520099");
                     F<RadioButton>(f, "Bank").Checked = true;
                     F<VipCate>(f, "uc_vipcate").SetSelectValue(3);
                     Origin(F<District>(f, "uc_district"), "310000", "310100", "310115");
@@ -147,7 +153,7 @@ namespace obladex.Tests
                 });
                 Click(page, "btnEdit");
                 Assert.Equal(new[] { "名称不能为空！", "修改成功！" }, said);
-                Select(page, Until(() => Row<base_vip_model>(page, m => m.SysNo == 2 && m.VipName == "张芳芳")));
+                Select(page, Until(() => Row<base_vip_model>(page, m => m.SysNo == v.SysNo && m.VipName == "王强强" + n)));
                 string[] shown = null;
                 Step<FrmBaseVipEdit>(f =>
                 {
@@ -156,12 +162,12 @@ namespace obladex.Tests
                     Click(f, "btnClose");
                 });
                 DoubleClick(page);
-                Assert.Equal(new[] { "张芳芳", "13816520099", "金卡会员", "True", "310000-310100-310115" }, shown);
-            });
+                Assert.Equal(new[] { "王强强" + n, "13816520099", "金卡会员", "True", "310000-310100-310115" }, shown);
+            }, () => Add("base_vip_list", new base_vip_model { VipName = "王强" + n, VipCateSysNo = 2, VipPhone = "13816520002", VipPriceType = 1, VipPayType = 1, VipDistrict = "310000-310100-310114" }));
         }
 
-        /// <summary>Logs in as admin, opens 基本资料 → the list page in the shell and runs the body on it, answering message boxes and file dialogs.</summary>
-        private void Shell(string button, string key, Action<Form> body)
+        /// <summary>Logs in as admin, runs prepare, opens 基本资料 → the list page in the shell and runs the body on it, answering message boxes and file dialogs.</summary>
+        private void Shell(string button, string key, Action<Form> body, Action prepare = null)
         {
             SynchronizationContext old = SynchronizationContext.Current;
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
@@ -170,6 +176,9 @@ namespace obladex.Tests
             timer.Tick += (s, e) => RunStep();
             boxes.Tick += (s, e) => Answer();
             FrmFlatMain main = null;
+            string pics = Path.Combine(Path.GetTempPath(), "base-data-pic");
+            Const.product_image_base_path = Path.Combine(pics, "product") + "/";
+            Const.vip_image_base_path = Path.Combine(pics, "vip") + "/";
             try
             {
                 var login = new FrmLogin();
@@ -178,6 +187,7 @@ namespace obladex.Tests
                 Click(login, "btn_login");
                 Until(() => login.Diglog == DialogResult.OK ? login : null);
                 login.Dispose();
+                prepare?.Invoke();
                 Const.main_form = main = new FrmFlatMain();
                 main.Show();
                 Click(main, "btnNagBase");
@@ -191,6 +201,7 @@ namespace obladex.Tests
                 timer.Dispose();
                 boxes.Dispose();
                 main?.Dispose();
+                if (Directory.Exists(pics)) Directory.Delete(pics, true);
                 SynchronizationContext.SetSynchronizationContext(old);
             }
         }
@@ -250,9 +261,16 @@ namespace obladex.Tests
             return value;
         }
 
-        private static T Get<T>(string table, T q)
+        private void Add(string table, object model)
         {
-            ResponseBody rb = PostDataDeal.GetInstance().PostRequestDataAsync("/" + table + "/WinGet", table, "WinGet", JsonUtil.ObjToJsonString(q)).Result;
+            var task = PostDataDeal.GetInstance().PostRequestDataAsync("/" + table + "/WinAdd", table, "WinAdd", JsonUtil.ObjToJsonString(model));
+            Assert.Contains("成功", Until(() => task.IsCompleted ? task : null).Result.res_message);
+        }
+
+        private T Get<T>(string table, T q)
+        {
+            var task = PostDataDeal.GetInstance().PostRequestDataAsync("/" + table + "/WinGet", table, "WinGet", JsonUtil.ObjToJsonString(q));
+            ResponseBody rb = Until(() => task.IsCompleted ? task : null).Result;
             return JsonUtil.Deserialize<T>(DES.Decrypt3DESByDesKey(rb.res_body, Encoding.UTF8, Const.static_user_info.admin_session_info.Employee.CompanySecretKey));
         }
 

@@ -22,6 +22,7 @@ namespace obladex.Tests
         private readonly List<Func<Form, bool>> steps = new List<Func<Form, bool>>();
         private bool confirm = true, busy;
         private FrmFlatMain main;
+        private Exception failed;
 
         public EmployeeTests(ServiceFixture service) { }
 
@@ -156,6 +157,7 @@ namespace obladex.Tests
             try
             {
                 body();
+                if (failed != null) throw failed;
                 Assert.Empty(steps);
             }
             finally
@@ -214,7 +216,12 @@ namespace obladex.Tests
             if (busy || step == null || f == null) return;
             busy = true;
             steps.Remove(step);
-            f.BeginInvoke((Action)(() => { if (!step(f)) steps.Insert(0, step); busy = false; }));
+            f.BeginInvoke((Action)(() =>
+            {
+                try { if (!step(f)) steps.Insert(0, step); }
+                catch (Exception ex) { failed = ex; f.Close(); }
+                busy = false;
+            }));
         }
 
         /// <summary>Queues an action on the next dialog of type T; a step returning false is tried again later.</summary>
@@ -228,12 +235,13 @@ namespace obladex.Tests
             Step<T>(f => { act(f); return true; });
         }
 
-        private static T Until<T>(Func<T> get, int ms = 20000) where T : class
+        private T Until<T>(Func<T> get, int ms = 20000) where T : class
         {
             var watch = Stopwatch.StartNew();
             T value;
             while ((value = get()) == null)
             {
+                if (failed != null) throw failed;
                 if (watch.ElapsedMilliseconds > ms) throw new TimeoutException();
                 Application.DoEvents();
                 Thread.Sleep(10);
@@ -273,9 +281,12 @@ namespace obladex.Tests
             F<TextBox>(f, box).Text = text;
         }
 
-        private static void Click(object f, string button)
+        private void Click(object f, string button)
         {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(F<Button>(f, button), new object[] { EventArgs.Empty });
+            Button b = F<Button>(f, button);
+            Assert.True(b.Enabled, button + " is disabled");
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(b, new object[] { EventArgs.Empty });
+            if (failed != null) throw failed;
         }
     }
 }
