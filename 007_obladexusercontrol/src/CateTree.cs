@@ -1,3 +1,6 @@
+using obladex.bll;
+using obladex.model;
+using obladex.util;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -43,6 +46,31 @@ namespace obladex.usercontrol
         /// Loads the categories and hands them to BindTree; called on load and on each drop-down.
         /// </summary>
         protected abstract void FillData();
+
+        /// <summary>
+        /// Reads the company's categories from table/WinGetList (query built from the CompanyCode) and binds them.
+        /// </summary>
+        protected async void FillData<T>(string table, Func<string, T> query, Func<T, (int SysNo, int ParentId, string Name)> row)
+        {
+            try
+            {
+                if (Const.static_user_info == null) return;
+                ResponseBody rb = await PostDataDeal.GetInstance().PostRequestDataAsync("/" + table + "/WinGetList", table, "WinGetList", JsonUtil.ObjToJsonString(query(Const.static_user_info.admin_session_info.Employee.CompanyCode)));
+                if (rb != null && rb.res_message.Contains("成功"))
+                {
+                    string body = DES.Decrypt3DESByDesKey(rb.res_body, System.Text.Encoding.UTF8, Const.static_user_info.admin_session_info.Employee.CompanySecretKey);
+                    List<T> list = string.IsNullOrEmpty(body) ? null : JsonUtil.Deserialize<List<T>>(body);
+                    if (list != null)
+                    {
+                        BindTree(list.Select(row).ToList());
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                LoggerUtil.GetExceptionLogger().Error(GetType().Name + ":" + ex.Message);
+            }
+        }
 
         /// <summary>
         /// Rows whose ParentId is 0 or not in the list become top-level nodes.

@@ -1,10 +1,4 @@
-using obladex.bll;
 using obladex.model;
-using obladex.util;
-using System;
-using System.Collections.Generic;
-using System.Linq;
-using System.Text;
 
 namespace obladex.usercontrol
 {
@@ -13,27 +7,9 @@ namespace obladex.usercontrol
     /// </summary>
     public class ProCate : CateTree
     {
-        protected override async void FillData()
+        protected override void FillData()
         {
-            try
-            {
-                if (Const.static_user_info == null) return;
-                base_pro_cate_model model = new base_pro_cate_model { CompanyCode = Const.static_user_info.admin_session_info.Employee.CompanyCode };
-                ResponseBody rb = await PostDataDeal.GetInstance().PostRequestDataAsync("/base_pro_cate/WinGetList", "base_pro_cate", "WinGetList", JsonUtil.ObjToJsonString(model));
-                if (rb != null && rb.res_message.Contains("成功"))
-                {
-                    string body = DES.Decrypt3DESByDesKey(rb.res_body, Encoding.UTF8, Const.static_user_info.admin_session_info.Employee.CompanySecretKey);
-                    List<base_pro_cate_model> list = string.IsNullOrEmpty(body) ? null : JsonUtil.Deserialize<List<base_pro_cate_model>>(body);
-                    if (list != null)
-                    {
-                        BindTree(list.Select(m => (m.SysNo, m.ParentId, m.ProCateName)).ToList());
-                    }
-                }
-            }
-            catch (Exception ex)
-            {
-                LoggerUtil.GetExceptionLogger().Error("ProCate:" + ex.Message);
-            }
+            FillData("base_pro_cate", c => new base_pro_cate_model { CompanyCode = c }, m => (m.SysNo, m.ParentId, m.ProCateName));
         }
     }
 }

@@ -15,14 +15,16 @@ namespace obladex.util
     /// Stock: title and blue buttons (详情, 刷新, 返回), loads when put on a page.
     /// Bus: 新增 (also Ctrl+A) and a count line below, loads on Load and when put back on a page.
     /// Set: a red message beside the buttons, loads on Load.
+    /// Side: title above, a blue bar of buttons on the left, loads on Load; Ctrl+A adds, Ctrl+E opens the row.
     /// </summary>
     public abstract class FrmListBase : Form
     {
-        protected enum Look { Stock, Bus, Set }
+        protected enum Look { Stock, Bus, Set, Side }
 
         private readonly Look look;
         private readonly string unit;
         protected Panel panel_top = new Panel { Dock = DockStyle.Top };
+        protected Panel panel_side;
         protected DataGridView dg_main;
         protected Label label1;
         protected Label lbInfo;
@@ -31,6 +33,8 @@ namespace obladex.util
         protected Button btnRefresh;
         protected Button btnBack;
         protected Button btn_add;
+        protected Button btnAdd;
+        protected Button btnEdit;
 
         protected IFormMain frm { get { return (IFormMain)Const.main_form; } }
 
@@ -60,6 +64,16 @@ namespace obladex.util
                 btn_add = AddButton("btn_add", "新增", 12, (s, e) => AddNew());
                 KeyPreview = true;
             }
+            else if (look == Look.Side)
+            {
+                label1 = new Label { AutoSize = true, Location = new Point(3, 8), Text = title, Font = new Font("微软雅黑", 10F) };
+                panel_top.Controls.Add(label1);
+                panel_side = new Panel { Dock = DockStyle.Left, Width = 147, BackColor = Color.RoyalBlue };
+                Controls.Add(panel_side);
+                dg_main.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+                FormBorderStyle = FormBorderStyle.None;
+                KeyPreview = true;
+            }
             else
             {
                 lb_msg = new Label { Name = "lb_msg", AutoSize = true, ForeColor = Color.Red, Location = new Point(110, 13) };
@@ -73,6 +87,14 @@ namespace obladex.util
             Name = name;
             Text = title;
             ResumeLayout(false);
+        }
+
+        /// <summary>Side look with 返回 (back to 基本资料, dropping the page kept under key), 增加 and 修改.</summary>
+        protected FrmListBase(string name, string title, string key, Image back, Image add, Image edit) : this(Look.Side, name, title)
+        {
+            btnBack = AddButton("btnBack", "返回", 4, (s, e) => { FuncUtil.RemoveDicFrm(key); Close(); frm.HideMessage(); frm.LoadNag("base"); }, back);
+            btnAdd = AddButton("btnAdd", "增加", 56, (s, e) => AddNew(), add);
+            btnEdit = AddButton("btnEdit", "修改", 108, (s, e) => OpenRow(), edit);
         }
 
         /// <summary>Reads the records and shows them; a refusal of the service comes as an exception.</summary>
@@ -106,7 +128,7 @@ namespace obladex.util
         /// <summary>Posts the query (an object is sent as JSON) and reads the list of the answer.</summary>
         protected async Task<T> Get<T>(string table, string action, object query, bool dates = false)
         {
-            ResponseBody rb = await PostDataDeal.GetInstance().PostRequestDataAsync("/" + table + "/" + action, table, action, query as string ?? JsonUtil.ObjToJsonString(query), false);
+            ResponseBody rb = await PostDataDeal.GetInstance().PostRequestDataAsync("/" + table + "/" + action, table, action, query as string ?? JsonUtil.ObjToJsonString(query));
             if (rb == null || !rb.res_message.Contains("成功")) throw new Refused(rb);
             string json = DES.Decrypt3DESByDesKey(rb.res_body, Encoding.UTF8, Const.static_user_info.admin_session_info.Employee.CompanySecretKey);
             return string.IsNullOrEmpty(json) ? default(T) : dates ? JsonUtil.DeserializeIncludDateFild<T>(json) : JsonUtil.Deserialize<T>(json);
@@ -141,17 +163,31 @@ namespace obladex.util
             if (dialog.DialogResult == DialogResult.OK) FillData();
         }
 
+        /// <summary>Edit of the dialog that make builds; a failure is shown as 操作失败.</summary>
+        protected void Dialog(Func<Form> make)
+        {
+            try
+            {
+                Edit(make());
+            }
+            catch (Exception ex)
+            {
+                CommonOperation.GetInstance().OpenOperOk("操作失败！" + ex.Message, FrmInfoType.Error);
+            }
+        }
+
         protected static DataGridViewTextBoxColumn Column(string property, string header, int width)
         {
             return new DataGridViewTextBoxColumn { DataPropertyName = property, HeaderText = header, Name = property, Width = width };
         }
 
-        protected Button AddButton(string name, string text, int x, EventHandler click)
+        /// <summary>A button of the bar; x is its top on the Side bar.</summary>
+        protected Button AddButton(string name, string text, int x, EventHandler click, Image image = null)
         {
-            Button btn = new Button { Name = name, Text = text };
-            if (look == Look.Stock)
+            Button btn = new Button { Name = name, Text = text, Image = image };
+            if (look == Look.Stock || look == Look.Side)
             {
-                btn.Bounds = new Rectangle(x, 44, 130, 32);
+                btn.Bounds = look == Look.Stock ? new Rectangle(x, 44, 130, 32) : new Rectangle(1, x, 142, 37);
                 btn.FlatStyle = FlatStyle.Flat;
                 btn.BackColor = Color.RoyalBlue;
                 btn.ForeColor = Color.White;
@@ -161,8 +197,15 @@ namespace obladex.util
             {
                 btn.Bounds = look == Look.Bus ? new Rectangle(x, 11, 80, 30) : new Rectangle(x, 6, 90, 28);
             }
+            if (look == Look.Side)
+            {
+                btn.Font = new Font("微软雅黑", 10F);
+                btn.ImageAlign = btn.TextAlign = ContentAlignment.MiddleRight;
+                btn.TextImageRelation = TextImageRelation.ImageBeforeText;
+                btn.FlatAppearance.MouseOverBackColor = Color.DodgerBlue;
+            }
             btn.Click += click;
-            panel_top.Controls.Add(btn);
+            (panel_side ?? panel_top).Controls.Add(btn);
             return btn;
         }
 
@@ -186,7 +229,8 @@ namespace obladex.util
         protected override void OnKeyDown(KeyEventArgs e)
         {
             base.OnKeyDown(e);
-            if (look == Look.Bus && e.KeyCode == Keys.A && e.Control) AddNew();
+            if ((look == Look.Bus || look == Look.Side) && e.KeyCode == Keys.A && e.Control) AddNew();
+            if (look == Look.Side && e.KeyCode == Keys.E && e.Control) OpenRow();
         }
 
         private class Refused : Exception

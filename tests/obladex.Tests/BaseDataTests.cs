@@ -1,33 +1,12 @@
-using System;
-using System.Collections.Generic;
-using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Imaging;
-using System.IO;
-using System.Linq;
-using System.Reflection;
-using System.Text;
-using System.Threading;
-using System.Windows.Forms;
-using OBLADEX;
-using obladex.bll;
-using obladex.frm.sys;
-using obladex.model;
-using obladex.usercontrol;
-using obladex.util;
-using Xunit;
 
 namespace obladex.Tests
 {
     /// <summary>Jobs P1, P2, C1, C2: 基本资料 → 商品管理 / 客户管理 from the shell, against the stand-in service.</summary>
     [Collection("service")]
-    public class BaseDataTests
+    public class BaseDataTests : TestUi
     {
-        private readonly List<string> said = new List<string>();
-        private readonly List<Func<Form, bool>> steps = new List<Func<Form, bool>>();
-        private string picture;
-        private Exception failure;
-
         public BaseDataTests(ServiceFixture service) { }
 
         [Fact]
@@ -35,7 +14,7 @@ namespace obladex.Tests
         {
             picture = Jpeg();
             string name = "测试砂锅" + Environment.TickCount % 100000, sku0 = null, code0 = null, sku = null, code = null;
-            Shell("btnProList", "frm_pro_list", page =>
+            OnPage("btnProList", page =>
             {
                 Until(() => Row<base_pro_model>(page, p => p.SysNo == 1));
                 Step<FrmBaseProAdd>(f =>
@@ -69,7 +48,7 @@ namespace obladex.Tests
         {
             picture = Jpeg();
             string n = (Environment.TickCount % 100000).ToString();
-            Shell("btnProList", "frm_pro_list", page =>
+            OnPage("btnProList", page =>
             {
                 base_pro_model p = Until(() => Row<base_pro_model>(page, m => m.ProductName == "汤锅" + n));
                 Select(page, p);
@@ -102,7 +81,7 @@ namespace obladex.Tests
                 });
                 DoubleClick(page);
                 Assert.Equal(new[] { "汤锅（改）" + n, "219", "床上用品", "米白", "苏泊尔", "440000-440300-440305", "True" }, shown);
-            }, () => Add("base_pro_list", new base_pro_model { ProductName = "汤锅" + n, ProductSkuCode = "T" + n, ProductCode = "TC" + n, ProCateSysNo = 2, ProductBrand = "苏泊尔", ProductColor = "白色", ProductUnit = "个", ProductSize = "十件", SoPrice = 199, Status = 1, ProductType = 1, ProductOrigin = "320000-320500-320508" }));
+            }, () => Post("base_pro_list", "WinAdd", new base_pro_model { ProductName = "汤锅" + n, ProductSkuCode = "T" + n, ProductCode = "TC" + n, ProCateSysNo = 2, ProductBrand = "苏泊尔", ProductColor = "白色", ProductUnit = "个", ProductSize = "十件", SoPrice = 199, Status = 1, ProductType = 1, ProductOrigin = "320000-320500-320508" }));
         }
 
         [Fact]
@@ -110,7 +89,7 @@ namespace obladex.Tests
         {
             picture = Jpeg();
             string name = "测试客户" + Environment.TickCount % 100000;
-            Shell("btnCussList", "frm_base_vip", page =>
+            OnPage("btnCussList", page =>
             {
                 Until(() => Row<base_vip_model>(page, v => v.SysNo == 1));
                 Step<FrmBaseVipAdd>(f =>
@@ -137,7 +116,7 @@ namespace obladex.Tests
         public void C2_edit_customer_is_saved_and_shows_when_reopened()
         {
             string n = (Environment.TickCount % 100000).ToString();
-            Shell("btnCussList", "frm_base_vip", page =>
+            OnPage("btnCussList", page =>
             {
                 base_vip_model v = Until(() => Row<base_vip_model>(page, m => m.VipName == "王强" + n));
                 Select(page, v);
@@ -163,127 +142,20 @@ namespace obladex.Tests
                 });
                 DoubleClick(page);
                 Assert.Equal(new[] { "王强强" + n, "13816520099", "金卡会员", "True", "310000-310100-310115" }, shown);
-            }, () => Add("base_vip_list", new base_vip_model { VipName = "王强" + n, VipCateSysNo = 2, VipPhone = "13816520002", VipPriceType = 1, VipPayType = 1, VipDistrict = "310000-310100-310114" }));
+            }, () => Post("base_vip_list", "WinAdd", new base_vip_model { VipName = "王强" + n, VipCateSysNo = 2, VipPhone = "13816520002", VipPriceType = 1, VipPayType = 1, VipDistrict = "310000-310100-310114" }));
         }
 
-        /// <summary>Logs in as admin, runs prepare, opens 基本资料 → the list page in the shell and runs the body on it, answering message boxes and file dialogs.</summary>
-        private void Shell(string button, string key, Action<Form> body, Action prepare = null)
+        /// <summary>Opens 基本资料 → the list page in the shell (after prepare) and runs the body on it, keeping pictures in a temporary folder.</summary>
+        private void OnPage(string button, Action<Form> body, Action prepare = null)
         {
-            SynchronizationContext old = SynchronizationContext.Current;
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-            var timer = new System.Windows.Forms.Timer { Interval = 50, Enabled = true };
-            var boxes = new System.Windows.Forms.Timer { Interval = 50, Enabled = true };
-            timer.Tick += (s, e) => RunStep();
-            boxes.Tick += (s, e) => Answer();
-            FrmFlatMain main = null;
             string pics = Path.Combine(Path.GetTempPath(), "base-data-pic");
             Const.product_image_base_path = Path.Combine(pics, "product") + "/";
             Const.vip_image_base_path = Path.Combine(pics, "vip") + "/";
-            try
-            {
-                var login = new FrmLogin();
-                login.Show();
-                Set(login, "tbCompanyCode", "C001"); Set(login, "tbEmployeeCode", "admin"); Set(login, "tbPassword", "123456");
-                Click(login, "btn_login");
-                Until(() => login.Diglog == DialogResult.OK ? login : null);
-                login.Dispose();
-                prepare?.Invoke();
-                Const.main_form = main = new FrmFlatMain();
-                main.Show();
-                Click(main, "btnNagBase");
-                Click((Form)FuncUtil.FindFrm("frm_nag_base"), button);
-                body((Form)FuncUtil.FindFrm(key));
-                if (failure != null) throw new Exception("step failed", failure);
-                Assert.Empty(steps);
-            }
-            finally
-            {
-                timer.Dispose();
-                boxes.Dispose();
-                main?.Dispose();
-                if (Directory.Exists(pics)) Directory.Delete(pics, true);
-                SynchronizationContext.SetSynchronizationContext(old);
-            }
+            try { Ui(() => body(Shell<Form>("btnNagBase", button, prepare))); }
+            finally { if (Directory.Exists(pics)) Directory.Delete(pics, true); }
         }
 
-        /// <summary>Answers message boxes (noting their text) and file dialogs (choosing the test picture).</summary>
-        private void Answer()
-        {
-            foreach (FrmSysInfo box in Application.OpenForms.OfType<FrmSysInfo>().Where(b => b.Visible).ToList())
-            {
-                said.Add(box.info_text);
-                Click(box, "btn_ok");
-            }
-            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
-            {
-                if (f.GetType().DeclaringType == typeof(CommonDialog))
-                {
-                    object dialog = F<object>(f, "owner");
-                    F<ComboBox>(dialog, "fileNameComboBox").Text = picture;
-                    Click(dialog, "openSaveButton");
-                }
-            }
-        }
-
-        /// <summary>Runs the next queued step on the open form it is for (a second timer, as Mono does not tick a timer again while its handler waits in a dialog).</summary>
-        private void RunStep()
-        {
-            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
-            {
-                Func<Form, bool> step = steps.FirstOrDefault();
-                if (step != null && step(f)) steps.Remove(step);
-            }
-        }
-
-        private void Step<T>(Action<T> act) where T : Form
-        {
-            bool running = false;
-            steps.Add(f =>
-            {
-                if (!(f is T t) || running) return false;
-                running = true;
-                try { act(t); } catch (Exception ex) { failure = failure ?? ex; f.Close(); }
-                return true;
-            });
-        }
-
-        private T Until<T>(Func<T> get) where T : class
-        {
-            var watch = Stopwatch.StartNew();
-            T value;
-            while ((value = get()) == null)
-            {
-                if (failure != null) throw new Exception("step failed", failure);
-                if (watch.ElapsedMilliseconds > 20000) throw new TimeoutException();
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            return value;
-        }
-
-        private void Add(string table, object model)
-        {
-            var task = PostDataDeal.GetInstance().PostRequestDataAsync("/" + table + "/WinAdd", table, "WinAdd", JsonUtil.ObjToJsonString(model));
-            Assert.Contains("成功", Until(() => task.IsCompleted ? task : null).Result.res_message);
-        }
-
-        private T Get<T>(string table, T q)
-        {
-            var task = PostDataDeal.GetInstance().PostRequestDataAsync("/" + table + "/WinGet", table, "WinGet", JsonUtil.ObjToJsonString(q));
-            ResponseBody rb = Until(() => task.IsCompleted ? task : null).Result;
-            return JsonUtil.Deserialize<T>(DES.Decrypt3DESByDesKey(rb.res_body, Encoding.UTF8, Const.static_user_info.admin_session_info.Employee.CompanySecretKey));
-        }
-
-        private static T Row<T>(Form page, Func<T, bool> match) where T : class
-        {
-            return F<DataGridView>(page, "dg_main").Rows.Cast<DataGridViewRow>().Select(r => (T)r.DataBoundItem).FirstOrDefault(match);
-        }
-
-        private static void Select(Form page, object model)
-        {
-            DataGridView dg = F<DataGridView>(page, "dg_main");
-            dg.CurrentCell = dg.Rows.Cast<DataGridViewRow>().First(r => r.DataBoundItem == model).Cells[0];
-        }
+        private T Get<T>(string table, T q) => JsonUtil.Deserialize<T>(Body(Post(table, "WinGet", q)));
 
         private static void DoubleClick(Form page)
         {
@@ -319,31 +191,10 @@ namespace obladex.Tests
             return path;
         }
 
-        private static T F<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo fi = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-                if (fi != null) return (T)fi.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
         private static string Text(Form f, string box)
         {
             string text = F<TextBox>(f, box).Text;
             return text == "" ? null : text;
-        }
-
-        private static void Set(Form f, string box, string text)
-        {
-            F<TextBox>(f, box).Text = text;
-        }
-
-        /// <summary>The shell's buttons are made unselectable (CommonUtil.SetButton), so a click is OnClick.</summary>
-        private static void Click(object f, string button)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(F<Button>(f, button), new object[] { EventArgs.Empty });
         }
 
         private static void Link(Form f, string link)

@@ -1,29 +1,9 @@
-using System;
-using System.Collections.Generic;
-using System.Diagnostics;
-using System.Linq;
-using System.Reflection;
-using System.Threading;
-using System.Windows.Forms;
-using OBLADEX;
-using obladex.bll;
-using obladex.frm.sys;
-using obladex.model;
-using obladex.util;
-using Xunit;
-
 namespace obladex.Tests
 {
     /// <summary>Jobs E1–E6: 系统管理 → 操作员设置 from the shell, against the stand-in service.</summary>
     [Collection("service")]
-    public class EmployeeTests
+    public class EmployeeTests : TestUi
     {
-        private readonly List<string> said = new List<string>();
-        private readonly List<Func<Form, bool>> steps = new List<Func<Form, bool>>();
-        private bool confirm = true, busy;
-        private FrmFlatMain main;
-        private Exception failed;
-
         public EmployeeTests(ServiceFixture service) { }
 
         [Fact]
@@ -146,119 +126,18 @@ namespace obladex.Tests
             });
         }
 
-        /// <summary>Runs the body with a WinForms message loop that answers message boxes and runs the queued dialog steps.</summary>
-        private void Ui(Action body)
-        {
-            SynchronizationContext old = SynchronizationContext.Current;
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-            var timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (s, e) => Answer();
-            timer.Start();
-            try
-            {
-                body();
-                if (failed != null) throw failed;
-                Assert.Empty(steps);
-            }
-            finally
-            {
-                timer.Dispose();
-                main?.Dispose();
-                SynchronizationContext.SetSynchronizationContext(old);
-            }
-        }
-
-        /// <summary>Logs in as admin and opens 系统管理 → 操作员设置 in the shell.</summary>
-        private FrmSysEmployee Open()
-        {
-            Assert.Equal("登录成功", Login("admin", "123456"));
-            said.Clear();
-            Const.main_form = main = new FrmFlatMain();
-            main.Show();
-            Click(main, "btnNagSet");
-            Click((Form)FuncUtil.FindFrm("frm_nag_set"), "btnAdminList");
-            return (FrmSysEmployee)FuncUtil.FindFrm("frm_set_oper");
-        }
-
-        /// <summary>Logs in through FrmLogin; returns "登录成功" or the message the login showed.</summary>
-        private string Login(string code, string password)
-        {
-            var f = new FrmLogin();
-            f.Show();
-            Set(f, "tbCompanyCode", "C001"); Set(f, "tbEmployeeCode", code); Set(f, "tbPassword", password);
-            int n = said.Count;
-            Click(f, "btn_login");
-            Until(() => f.Diglog == DialogResult.OK || said.Count > n ? f : null);
-            f.Dispose();
-            return f.Diglog == DialogResult.OK ? "登录成功" : said.Last();
-        }
+        private FrmSysEmployee Open() => Shell<FrmSysEmployee>("btnNagSet", "btnAdminList");
 
         private string NewOperator(string prefix)
         {
             string code = prefix + Environment.TickCount % 100000;
             Login("admin", "123456");
             var q = new sys_employee_model { EmployeeCode = code, EmployeeName = "测试" + code, Password = MD5.Encrypt("pw"), Warehouse = "W01", AuthorizationWarehouse = "W01", Locked = 2, ExpireTime = new DateTime(2030, 1, 2) };
-            var task = PostDataDeal.GetInstance().PostRequestDataAsync("/sys_employee/WinAdd", "sys_employee", "WinAdd", JsonUtil.ObjToJsonString(q), true);
-            Assert.Contains("成功", Until(() => task.IsCompleted ? task : null).Result.res_message);
+            Post("sys_employee", "WinAdd", q, true);
             return code;
         }
 
-        private void Answer()
-        {
-            foreach (FrmSysInfo box in Application.OpenForms.OfType<FrmSysInfo>().Where(b => b.Visible).ToList())
-            {
-                said.Add(box.info_text);
-                Click(box, F<Button>(box, "btn_yes").Visible ? (confirm ? "btn_yes" : "btn_no") : "btn_ok");
-            }
-            // A step runs from the message queue, not inside this tick: Mono does not tick a timer again while its handler runs.
-            Func<Form, bool> step = steps.FirstOrDefault();
-            Form f = Application.OpenForms.Cast<Form>().LastOrDefault(d => d.Visible && d.Modal);
-            if (busy || step == null || f == null) return;
-            busy = true;
-            steps.Remove(step);
-            f.BeginInvoke((Action)(() =>
-            {
-                try { if (!step(f)) steps.Insert(0, step); }
-                catch (Exception ex) { failed = ex; f.Close(); }
-                busy = false;
-            }));
-        }
-
-        /// <summary>Queues an action on the next dialog of type T; a step returning false is tried again later.</summary>
-        private void Step<T>(Func<T, bool> act) where T : Form
-        {
-            steps.Add(f => f is T t && act(t));
-        }
-
-        private void Step<T>(Action<T> act) where T : Form
-        {
-            Step<T>(f => { act(f); return true; });
-        }
-
-        private T Until<T>(Func<T> get, int ms = 20000) where T : class
-        {
-            var watch = Stopwatch.StartNew();
-            T value;
-            while ((value = get()) == null)
-            {
-                if (failed != null) throw failed;
-                if (watch.ElapsedMilliseconds > ms) throw new TimeoutException();
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            return value;
-        }
-
-        private static sys_employee_model Row(FrmSysEmployee page, string code)
-        {
-            return F<DataGridView>(page, "dg_main").Rows.Cast<DataGridViewRow>().Select(r => (sys_employee_model)r.DataBoundItem).FirstOrDefault(m => m.EmployeeCode == code);
-        }
-
-        private static void Select(FrmSysEmployee page, sys_employee_model model)
-        {
-            DataGridView dg = F<DataGridView>(page, "dg_main");
-            dg.CurrentCell = dg.Rows.Cast<DataGridViewRow>().First(r => r.DataBoundItem == model).Cells["EmployeeCode"];
-        }
+        private static sys_employee_model Row(FrmSysEmployee page, string code) => Row<sys_employee_model>(page, m => m.EmployeeCode == code);
 
         private static void Tick(DataGridView dg, string warehouse)
         {
@@ -269,24 +148,6 @@ namespace obladex.Tests
         {
             IEnumerable<TreeNode> all(TreeNodeCollection c) => c.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(all(n.Nodes)));
             return all(F<TreeView>(f, "tr_main").Nodes).ToArray();
-        }
-
-        private static T F<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
-        }
-
-        private static void Set(Form f, string box, string text)
-        {
-            F<TextBox>(f, box).Text = text;
-        }
-
-        private void Click(object f, string button)
-        {
-            Button b = F<Button>(f, button);
-            Assert.True(b.Enabled, button + " is disabled");
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(b, new object[] { EventArgs.Empty });
-            if (failed != null) throw failed;
         }
     }
 }

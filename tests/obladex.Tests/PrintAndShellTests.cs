@@ -1,30 +1,10 @@
-using System;
-using System.Collections.Generic;
-using System.Diagnostics;
-using System.IO;
-using System.Linq;
-using System.Reflection;
-using System.Text;
-using System.Threading;
-using System.Windows.Forms;
-using OBLADEX;
-using obladex.bll;
-using obladex.frm.bus;
-using obladex.frm.sys;
-using obladex.model;
-using obladex.usercontrol;
-using obladex.util;
-using Xunit;
-
 namespace obladex.Tests
 {
     /// <summary>Z1 sales-order print, S9 update check, S10 About, S11 feedback, and UcCostSummary, against the stand-in service.</summary>
     [Collection("service")]
-    public class PrintAndShellTests
+    public class PrintAndShellTests : TestUi
     {
         private static readonly string dir = AppDomain.CurrentDomain.BaseDirectory;
-        private readonly List<string> said = new List<string>();
-        private Action<Form> step;
 
         public PrintAndShellTests(ServiceFixture service) { }
 
@@ -33,21 +13,19 @@ namespace obladex.Tests
         {
             string[] kinds = { "preview", "print", "pdf" };
             foreach (string k in kinds) File.Delete(Path.Combine(dir, "report-" + k + ".txt"));
-            Shell(main =>
+            Ui(() =>
             {
-                Click(main, "btnNavBus");
-                Click(Page(main), "btnSoList");
-                var list = (FrmBusSoList)Page(main);
+                var list = Shell<FrmBusSoList>("btnNavBus", "btnSoList");
                 DataGridView dg = F<DataGridView>(list, "dg_main");
                 DataGridViewRow row = Until(() => dg.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => ((bus_so_master_model)r.DataBoundItem).SOCode == "XS202403150001"));
                 Assert.DoesNotContain(dg.Rows.Cast<DataGridViewRow>(), r => ((bus_so_master_model)r.DataBoundItem).SOType != (int)OrderType.Normal);
                 dg.CurrentCell = row.Cells[0];
                 Click(list, "btn_detail");
-                var detail = (FrmBusSoDetail)Page(main);
+                var detail = Page<FrmBusSoDetail>();
                 Until(() => F<Button>(detail, "btn_print").Enabled ? detail : null);
                 Assert.Contains("客户：李明", F<FlowLayoutPanel>(detail, "flow_head").Controls.Cast<Control>().Select(c => c.Text));
                 Assert.Equal(2, F<DataGridView>(detail, "dg_item").Rows.Count);
-                step = f => { if (f is FrmBusSoPrint p) { Click(p, "btnPrintPreview"); Click(p, "btnPrint"); Click(p, "tbPritTempate"); p.Close(); } };
+                Step<FrmBusSoPrint>(p => { Click(p, "btnPrintPreview"); Click(p, "btnPrint"); Click(p, "tbPritTempate"); p.Close(); });
                 Click(detail, "btn_print");
             });
             foreach (string k in kinds)
@@ -95,7 +73,7 @@ namespace obladex.Tests
                 Until(() => f.IsDisposed ? f : null);
             });
             Assert.Equal(new[] { "请输入反馈内容！", "提交成功！" }, said);
-            List<about_feedback_model> stored = JsonUtil.Deserialize<List<about_feedback_model>>(Post("/about_feedback/WinGetList", "about_feedback", "WinGetList"));
+            List<about_feedback_model> stored = JsonUtil.Deserialize<List<about_feedback_model>>(Body(Post("about_feedback", "WinGetList")));
             Assert.Contains(stored, m => m.FeedbackBody == text && m.CompanyCode == "C001");
         }
 
@@ -118,90 +96,6 @@ namespace obladex.Tests
             });
         }
 
-        /// <summary>Logs in as admin through FrmLogin, opens the shell and runs the body with a timer that answers message boxes and runs the dialog step.</summary>
-        private void Shell(Action<FrmFlatMain> body)
-        {
-            SynchronizationContext old = SynchronizationContext.Current;
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-            var timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (s, e) => Answer();
-            timer.Start();
-            FrmFlatMain main = null;
-            try
-            {
-                var login = new FrmLogin();
-                login.Show();
-                Set(login, "tbCompanyCode", "C001"); Set(login, "tbEmployeeCode", "admin"); Set(login, "tbPassword", "123456");
-                Click(login, "btn_login");
-                Until(() => login.Diglog == DialogResult.OK ? login : null);
-                login.Dispose();
-                Const.main_form = main = new FrmFlatMain();
-                main.Show();
-                body(main);
-            }
-            finally
-            {
-                timer.Dispose();
-                main?.Dispose();
-                SynchronizationContext.SetSynchronizationContext(old);
-            }
-        }
-
-        private void Answer()
-        {
-            foreach (FrmSysInfo box in Application.OpenForms.OfType<FrmSysInfo>().Where(b => b.Visible).ToList())
-            {
-                said.Add(box.info_text);
-                Click(box, "btn_ok");
-            }
-            Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Modal && !(f is FrmSysInfo));
-            if (dialog != null && step != null)
-            {
-                Action<Form> s = step;
-                step = null;
-                s(dialog);
-            }
-        }
-
-        private static string Post(string url, string controller, string action)
-        {
-            var task = PostDataDeal.GetInstance().PostRequestDataAsync(url, controller, action);
-            ResponseBody rb = Until(() => task.IsCompleted ? task : null).Result;
-            Assert.Contains("成功", rb.res_message);
-            return DES.Decrypt3DESByDesKey(rb.res_body, Encoding.UTF8, Const.static_user_info.admin_session_info.Employee.CompanySecretKey);
-        }
-
-        private static Form Page(FrmFlatMain main)
-        {
-            return F<Panel>(main, "panelMain").Controls.OfType<Form>().Single();
-        }
-
-        private static T Until<T>(Func<T> get, int ms = 20000) where T : class
-        {
-            var watch = Stopwatch.StartNew();
-            T value;
-            while ((value = get()) == null)
-            {
-                if (watch.ElapsedMilliseconds > ms) throw new TimeoutException();
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            return value;
-        }
-
-        private static void Set(object o, string name, string text)
-        {
-            F<Control>(o, name).Text = text;
-        }
-
-        private static void Click(object o, string name)
-        {
-            typeof(Button).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(F<Button>(o, name), new object[] { EventArgs.Empty });
-        }
-
-        private static T F<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
-        }
+        private void Shell(Action<FrmFlatMain> body) => Ui(() => body(Main()));
     }
 }

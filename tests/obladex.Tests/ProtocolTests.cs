@@ -1,12 +1,6 @@
-using System.IO;
 using System.Net;
 using System.Net.Sockets;
-using System.Text;
 using System.Threading.Tasks;
-using obladex.bll;
-using obladex.model;
-using obladex.util;
-using Xunit;
 
 namespace obladex.Tests
 {

@@ -1,10 +1,6 @@
-using System;
 using System.Diagnostics;
-using System.IO;
 using System.Net;
 using System.Net.Sockets;
-using obladex.model;
-using Xunit;
 
 namespace obladex.Tests
 {

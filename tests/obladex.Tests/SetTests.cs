@@ -1,32 +1,14 @@
-using System;
-using System.Collections.Generic;
-using System.Diagnostics;
-using System.IO;
-using System.Linq;
 using System.Net;
-using System.Reflection;
-using System.Text;
-using System.Threading;
-using System.Windows.Forms;
-using OBLADEX;
-using obladex.bll;
-using obladex.frm.sys;
-using obladex.model;
-using obladex.util;
 using obladex.util.Controls;
 using obladex.util.Helpers;
-using Xunit;
 
 namespace obladex.Tests
 {
     /// <summary>Jobs W1, X1–X3, Y1: 系统管理 → 仓库门店设置 / 快递设置 / 职员档案 from the shell, against the stand-in service.</summary>
     [Collection("service")]
-    public class SetTests
+    public class SetTests : TestUi
     {
         private readonly ServiceFixture service;
-        private readonly List<string> said = new List<string>();
-        private readonly List<Func<Form, bool>> steps = new List<Func<Form, bool>>();
-        private FrmFlatMain main;
 
         public SetTests(ServiceFixture service) { this.service = service; }
 
@@ -35,7 +17,7 @@ namespace obladex.Tests
         {
             Ui(() =>
             {
-                FrmSysShop page = Open<FrmSysShop>("btnWarehouse", "frm_set_warehouse");
+                FrmSysShop page = Shell<FrmSysShop>("btnNagSet", "btnWarehouse");
                 wms_warehouse_model seeded = JsonUtil.Deserialize<wms_warehouse_model>(JsonUtil.ObjToJsonString(Until(() => Row<wms_warehouse_model>(page, m => m.WarehouseCode == "S01"))));
                 Assert.Contains(wms_warehouseBll.GetInstance().GetAllWarehouse(), m => m.WarehouseName == "南京西路门店");
                 Select(page, Row<wms_warehouse_model>(page, m => m.WarehouseCode == "S01"));
@@ -52,7 +34,7 @@ namespace obladex.Tests
                 }
                 finally
                 {
-                    Post("/wms_warehouse/WinEdit", "wms_warehouse", "WinEdit", seeded);
+                    Post("wms_warehouse", "WinEdit", seeded);
                     wms_warehouseBll.GetInstance().SetAllWarehouseNull();
                 }
             });
@@ -117,7 +99,7 @@ namespace obladex.Tests
             Keep("YTO", () => Ui(() =>
             {
                 FrmSysShipType page = OpenShipType("YTO");
-                Post("/sys_ship_type/WinEdit", "sys_ship_type", "WinEdit", new sys_ship_type { ShipTypeCode = "YTO", ShipTypeName = "圆通速递", PrintBackgroundPic = "yto.jpg" });
+                Post("sys_ship_type", "WinEdit", new sys_ship_type { ShipTypeCode = "YTO", ShipTypeName = "圆通速递", PrintBackgroundPic = "yto.jpg" });
                 page.FillData();
                 Select(page, Until(() => Row<sys_ship_type>(page, s => s.PrintBackgroundPic == "yto.jpg")));
                 Step<FrmSysShipTypeExpressEdit>(f => { F<ToolStripMenuItem>(f, "menuItemText").PerformClick(); Click(f, "btn_edit"); });
@@ -134,7 +116,7 @@ namespace obladex.Tests
             string[] again = null;
             Ui(() =>
             {
-                FrmSysStaff page = Open<FrmSysStaff>("btnEmpList", "frm_set_staff");
+                FrmSysStaff page = Shell<FrmSysStaff>("btnNagSet", "btnEmpList");
                 DataGridView list = F<DataGridView>(page, "dg_main");
                 Until(() => list.Rows.Count > 0 ? list : null);
                 Assert.Equal("电话", list.Columns["StaffPhone"].HeaderText);
@@ -171,7 +153,7 @@ namespace obladex.Tests
 
         private FrmSysShipType OpenShipType(string code)
         {
-            FrmSysShipType page = Open<FrmSysShipType>("btnExpress", "frm_set_express");
+            FrmSysShipType page = Shell<FrmSysShipType>("btnNagSet", "btnExpress");
             Select(page, Until(() => Row<sys_ship_type>(page, s => s.ShipTypeCode == code)));
             return page;
         }
@@ -211,128 +193,6 @@ namespace obladex.Tests
         private static void KeyUp(Form f, Keys keys)
         {
             typeof(Control).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { new KeyEventArgs(keys) });
-        }
-
-        /// <summary>Runs the body with timers that answer message boxes and run the queued dialog steps.</summary>
-        private void Ui(Action body)
-        {
-            SynchronizationContext old = SynchronizationContext.Current;
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-            var boxes = new System.Windows.Forms.Timer { Interval = 50 };
-            var dialogs = new System.Windows.Forms.Timer { Interval = 50 };
-            boxes.Tick += (s, e) => Answer();
-            dialogs.Tick += (s, e) => Run();
-            var guard = new System.Windows.Forms.Timer { Interval = 30000 };
-            guard.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.Close(); };
-            boxes.Start();
-            dialogs.Start();
-            guard.Start();
-            try
-            {
-                body();
-                Assert.Empty(steps);
-            }
-            finally
-            {
-                guard.Dispose();
-                boxes.Dispose();
-                dialogs.Dispose();
-                main?.Dispose();
-                SynchronizationContext.SetSynchronizationContext(old);
-            }
-        }
-
-        /// <summary>Logs in as admin through FrmLogin and opens 系统管理 → the button's page in the shell.</summary>
-        private T Open<T>(string button, string key) where T : Form
-        {
-            var login = new FrmLogin();
-            login.Show();
-            F<TextBox>(login, "tbCompanyCode").Text = "C001"; F<TextBox>(login, "tbEmployeeCode").Text = "admin"; F<TextBox>(login, "tbPassword").Text = "123456";
-            Click(login, "btn_login");
-            Until(() => login.Diglog == DialogResult.OK ? login : null);
-            login.Dispose();
-            Const.main_form = main = new FrmFlatMain();
-            main.Show();
-            Click(main, "btnNagSet");
-            Click((Form)FuncUtil.FindFrm("frm_nag_set"), button);
-            return (T)FuncUtil.FindFrm(key);
-        }
-
-        private void Post(string url, string controller, string action, object query)
-        {
-            var task = PostDataDeal.GetInstance().PostRequestDataAsync(url, controller, action, JsonUtil.ObjToJsonString(query));
-            Assert.Contains("成功", Until(() => task.IsCompleted ? task : null).Result.res_message);
-        }
-
-        private void Answer()
-        {
-            foreach (FrmSysInfo box in Application.OpenForms.OfType<FrmSysInfo>().Where(b => b.Visible).ToList())
-            {
-                said.Add(box.info_text);
-                Click(box, "btn_ok");
-            }
-            foreach (Form box in Application.OpenForms.Cast<Form>().Where(b => b.Visible && b.GetType().Name == "MessageBoxForm").ToList())
-            {
-                said.Add(F<string>(box, "msgbox_text"));
-                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(F<Button[]>(box, "buttons")[0], new object[] { EventArgs.Empty });
-            }
-        }
-
-        /// <summary>Runs the queued dialog steps, on a timer of its own so that a step waiting in a message box does not keep the box from being answered.</summary>
-        private void Run()
-        {
-            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
-            {
-                Func<Form, bool> step = steps.FirstOrDefault();
-                if (step == null) return;
-                steps.Remove(step);
-                if (!step(f)) steps.Insert(0, step);
-            }
-        }
-
-        /// <summary>Queues an action on the next dialog of type T; a step returning false is tried again later.</summary>
-        private void Step<T>(Func<T, bool> act) where T : Form
-        {
-            steps.Add(f => f is T t && act(t));
-        }
-
-        private void Step<T>(Action<T> act) where T : Form
-        {
-            Step<T>(f => { act(f); return true; });
-        }
-
-        private static T Until<T>(Func<T> get, int ms = 20000) where T : class
-        {
-            var watch = Stopwatch.StartNew();
-            T value;
-            while ((value = get()) == null)
-            {
-                if (watch.ElapsedMilliseconds > ms) throw new TimeoutException();
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            return value;
-        }
-
-        private static T Row<T>(Form page, Func<T, bool> match) where T : class
-        {
-            return F<DataGridView>(page, "dg_main").Rows.Cast<DataGridViewRow>().Select(r => (T)r.DataBoundItem).FirstOrDefault(match);
-        }
-
-        private static void Select(Form page, object item)
-        {
-            DataGridView dg = F<DataGridView>(page, "dg_main");
-            dg.CurrentCell = dg.Rows.Cast<DataGridViewRow>().First(r => r.DataBoundItem == item).Cells[0];
-        }
-
-        private static T F<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
-        }
-
-        private static void Click(object f, string button)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(F<Button>(f, button), new object[] { EventArgs.Empty });
         }
     }
 }

@@ -1,9 +1,3 @@
-using System.Linq;
-using System.Windows.Forms;
-using obladex.model;
-using OBLADEX;
-using Xunit;
-
 namespace obladex.Tests
 {
     public class ShellTests

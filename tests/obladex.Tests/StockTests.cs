@@ -1,29 +1,11 @@
-using System;
-using System.Collections.Generic;
-using System.Diagnostics;
-using System.Linq;
-using System.Reflection;
-using System.Threading;
-using System.Windows.Forms;
-using OBLADEX;
-using obladex.frm.bus;
-using obladex.frm.sys;
-using obladex.model;
-using obladex.usercontrol;
-using obladex.util;
 using SCM.Model.Bus;
-using Xunit;
 
 namespace obladex.Tests
 {
     /// <summary>Jobs U1–U5 (领料单) and T1–T5 (调拔单): 业务处理 → 生产物料领用 / 库存调拔单 from the shell, against the stand-in service.</summary>
     [Collection("service")]
-    public class StockTests
+    public class StockTests : TestUi
     {
-        private readonly List<string> said = new List<string>();
-        private readonly List<Func<Form, bool>> steps = new List<Func<Form, bool>>();
-        private FrmFlatMain main;
-
         public StockTests(ServiceFixture service) { }
 
         [Fact]
@@ -67,7 +49,7 @@ namespace obladex.Tests
                 Click(d, "btnOutStock");
                 Until(() => Hint() == "出库成功！" ? d : null);
                 Click(d, "btnBack");
-                var row = Row<bus_used_master_model>(Page<FrmBusUsedList>(), m => m.UsedCode == "LY202403090004" && m.UsedStatus == 3);
+                var row = Until(() => Row<bus_used_master_model>(Page<FrmBusUsedList>(), m => m.UsedCode == "LY202403090004" && m.UsedStatus == 3));
                 Assert.Equal("余料待退还 admin", row.UsedStatusName + " " + row.OutStockBy);
                 d = Reopen<FrmBusUsedList, FrmBusUsedDetail>("LY202403090004");
                 Assert.Equal("单据状态：余料待退还", F<Label>(d, "lbStatus").Text);
@@ -91,7 +73,7 @@ namespace obladex.Tests
                 Click(d, "btnReturn");
                 Until(() => said.Contains("领用单退还成功！") ? d : null);
                 Click(d, "btnBack");
-                var row = Row<bus_used_master_model>(Page<FrmBusUsedList>(), m => m.UsedCode == "LY202403010005" && m.UsedStatus == 4);
+                var row = Until(() => Row<bus_used_master_model>(Page<FrmBusUsedList>(), m => m.UsedCode == "LY202403010005" && m.UsedStatus == 4));
                 Assert.Equal("已完结 admin", row.UsedStatusName + " " + row.ReturnBy);
             });
         }
@@ -105,7 +87,7 @@ namespace obladex.Tests
                 Click(d, "btnAbandon");
                 Until(() => Hint() == "作废成功！" ? d : null);
                 Click(d, "btnBack");
-                Assert.Equal("已作废", Row<bus_used_master_model>(Page<FrmBusUsedList>(), m => m.UsedCode == "LY202403060002" && m.UsedStatus == 5).UsedStatusName);
+                Assert.Equal("已作废", Until(() => Row<bus_used_master_model>(Page<FrmBusUsedList>(), m => m.UsedCode == "LY202403060002" && m.UsedStatus == 5)).UsedStatusName);
                 d = Reopen<FrmBusUsedList, FrmBusUsedDetail>("LY202403060002");
                 Assert.Equal("单据状态：已作废", F<Label>(d, "lbStatus").Text);
             });
@@ -166,7 +148,7 @@ namespace obladex.Tests
                 Click(d, "btnOutStock");
                 Until(() => Hint() == "出库成功！" ? d : null);
                 Click(d, "btnBack");
-                var row = Row<bus_redeply_master_model>(Page<FrmBusRedeplyList>(), m => m.RedeplyCode == "DB202403090004" && m.Status == 2);
+                var row = Until(() => Row<bus_redeply_master_model>(Page<FrmBusRedeplyList>(), m => m.RedeplyCode == "DB202403090004" && m.Status == 2));
                 Assert.Equal("待入库 顺丰速运 SF5550001 admin", string.Join(" ", row.StatusName, row.ShipTypeName, row.ExpressCode, row.OutStockBy));
                 d = Reopen<FrmBusRedeplyList, FrmBusRedeplyDetail>("DB202403090004");
                 Assert.EndsWith("出库 备注内容：随车发出", F<TextBox>(d, "tbOutNote").Text);
@@ -191,7 +173,7 @@ namespace obladex.Tests
                 Click(d, "btnReturn");
                 Until(() => said.Contains("调拔单入库成功！") ? d : null);
                 Click(d, "btnBack");
-                var row = Row<bus_redeply_master_model>(Page<FrmBusRedeplyList>(), m => m.RedeplyCode == "DB202403030005" && m.Status == 4);
+                var row = Until(() => Row<bus_redeply_master_model>(Page<FrmBusRedeplyList>(), m => m.RedeplyCode == "DB202403030005" && m.Status == 4));
                 Assert.Equal("已完成 admin", row.StatusName + " " + row.InStockBy);
             });
         }
@@ -210,43 +192,8 @@ namespace obladex.Tests
             });
         }
 
-        private void Ui(Action body)
-        {
-            SynchronizationContext old = SynchronizationContext.Current;
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-            var timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (s, e) => Answer();
-            timer.Start();
-            try
-            {
-                body();
-                Assert.Empty(steps);
-            }
-            finally
-            {
-                timer.Dispose();
-                main?.Dispose();
-                Const.static_frm_dic.Clear();
-                SynchronizationContext.SetSynchronizationContext(old);
-            }
-        }
-
-        /// <summary>Logs in as admin, clicks the 业务处理 tile, then opens the document from the list with its 查看详情 button.</summary>
-        private D Open<D>(string tile, string code) where D : Form
-        {
-            var login = new FrmLogin();
-            login.Show();
-            F<TextBox>(login, "tbCompanyCode").Text = "C001"; F<TextBox>(login, "tbEmployeeCode").Text = "admin"; F<TextBox>(login, "tbPassword").Text = "123456";
-            Click(login, "btn_login");
-            Until(() => login.Diglog == DialogResult.OK ? login : null);
-            login.Dispose();
-            Const.main_form = main = new FrmFlatMain();
-            main.Show();
-            Application.DoEvents();
-            Click(F<Panel>(main, "panelMain").Controls[0], tile);
-            Form list = F<Panel>(main, "panelMain").Controls.OfType<Form>().Single();
-            return Detail<D>(list, code);
-        }
+        /// <summary>Opens the 业务处理 tile, then the document from the list with its 查看详情 button.</summary>
+        private D Open<D>(string tile, string code) where D : Form => Detail<D>(Shell<Form>(null, tile), code);
 
         private D Reopen<L, D>(string code) where L : Form where D : Form
         {
@@ -264,24 +211,9 @@ namespace obladex.Tests
             return d;
         }
 
-        private T Page<T>() where T : Form
-        {
-            return Until(() => F<Panel>(main, "panelMain").Controls.OfType<T>().SingleOrDefault());
-        }
-
-        private static T Row<T>(Form list, Func<T, bool> match) where T : class
-        {
-            return Until(() => F<DataGridView>(list, "dg_main").Rows.Cast<DataGridViewRow>().Select(r => (T)r.DataBoundItem).FirstOrDefault(match));
-        }
-
         private static string[] Lines<T>(Form d, Func<T, string> show)
         {
             return F<DataGridView>(d, "dg_main").Rows.Cast<DataGridViewRow>().Select(r => show((T)r.DataBoundItem)).OrderBy(s => s).ToArray();
-        }
-
-        private string Hint()
-        {
-            return F<OperHint>(main, "operHint1").Message;
         }
 
         /// <summary>Opens a quantity cell for editing the way a double-click does, types the text and leaves the cell.</summary>
@@ -293,77 +225,6 @@ namespace obladex.Tests
             d.GetType().GetMethod("dg_main_CellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(d, new object[] { dg, new DataGridViewCellEventArgs(cell.ColumnIndex, cell.RowIndex) });
             dg.EditingControl.Text = text;
             dg.EndEdit();
-        }
-
-        /// <summary>Opens a pick dialog through the page's own link handler and chooses the row with this name.</summary>
-        private void Pick<T>(Form page, string handler, string name) where T : Form
-        {
-            steps.Add(f =>
-            {
-                if (!(f is T)) return false;
-                DataGridView dg = F<DataGridView>(f, "dg_main");
-                var row = dg.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => r.DataBoundItem is base_pro_model p ? p.ProductName == name : ((sys_staff_model)r.DataBoundItem).StaffName == name);
-                if (row == null) return false;
-                dg.CurrentCell = row.Cells[0];
-                return Click(f, "btn_ok");
-            });
-            Invoke(page, handler);
-        }
-
-        private void Answer()
-        {
-            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
-            {
-                if (f is FrmSysInfo box)
-                {
-                    said.Add(box.info_text);
-                    Click(box, "btn_ok");
-                }
-                else if (f.GetType().Name == "MessageBoxForm")
-                {
-                    said.Add(F<string>(f, "msgbox_text"));
-                    f.Close();
-                }
-                else if (steps.Count > 0 && steps[0](f))
-                {
-                    steps.RemoveAt(0);
-                }
-            }
-        }
-
-        private static T Until<T>(Func<T> get, int ms = 20000) where T : class
-        {
-            var watch = Stopwatch.StartNew();
-            T value;
-            while ((value = get()) == null)
-            {
-                if (watch.ElapsedMilliseconds > ms) throw new TimeoutException();
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            return value;
-        }
-
-        private static T F<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo fi = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-                if (fi != null) return (T)fi.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
-        private static void Invoke(Form f, string handler)
-        {
-            f.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, null });
-        }
-
-        /// <summary>Clicks like the mouse does (the 业务处理 tiles are not selectable, so PerformClick would do nothing).</summary>
-        private static bool Click(object f, string button)
-        {
-            typeof(Button).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(F<Button>(f, button), new object[] { EventArgs.Empty });
-            return true;
         }
     }
 }
