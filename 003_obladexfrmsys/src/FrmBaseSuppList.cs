@@ -3,21 +3,13 @@ using System.Windows.Forms;
 
 namespace obladex.frm.sys
 {
-    public partial class FrmBaseSuppList : Form
+    public class FrmBaseSuppList : Form
     {
         public FrmBaseSuppList()
         {
-            InitializeComponent();
-        }
-
-        private void InitializeComponent()
-        {
-            this.SuspendLayout();
-            this.AutoScaleMode = AutoScaleMode.Font;
-            this.ClientSize = new Size(800, 500);
-            this.Name = "FrmBaseSuppList";
-            this.Text = "供应商管理";
-            this.ResumeLayout(false);
+            ClientSize = new Size(800, 500);
+            Name = "FrmBaseSuppList";
+            Text = "供应商管理";
         }
     }
 }

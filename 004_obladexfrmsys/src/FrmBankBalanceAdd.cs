@@ -3,21 +3,13 @@ using System.Windows.Forms;
 
 namespace obladex.frm.sys
 {
-    public partial class FrmBankBalanceAdd : Form
+    public class FrmBankBalanceAdd : Form
     {
         public FrmBankBalanceAdd()
         {
-            InitializeComponent();
-        }
-
-        private void InitializeComponent()
-        {
-            this.SuspendLayout();
-            this.AutoScaleMode = AutoScaleMode.Font;
-            this.ClientSize = new Size(800, 500);
-            this.Name = "FrmBankBalanceAdd";
-            this.Text = "新增余额调节表";
-            this.ResumeLayout(false);
+            ClientSize = new Size(800, 500);
+            Name = "FrmBankBalanceAdd";
+            Text = "新增余额调节表";
         }
     }
 }

@@ -3,21 +3,13 @@ using System.Windows.Forms;
 
 namespace obladex.frm.sys
 {
-    public partial class FrmBusPreCollAdd : Form
+    public class FrmBusPreCollAdd : Form
     {
         public FrmBusPreCollAdd()
         {
-            InitializeComponent();
-        }
-
-        private void InitializeComponent()
-        {
-            this.SuspendLayout();
-            this.AutoScaleMode = AutoScaleMode.Font;
-            this.ClientSize = new Size(800, 500);
-            this.Name = "FrmBusPreCollAdd";
-            this.Text = "添加应收";
-            this.ResumeLayout(false);
+            ClientSize = new Size(800, 500);
+            Name = "FrmBusPreCollAdd";
+            Text = "添加应收";
         }
     }
 }

@@ -3,21 +3,13 @@ using System.Windows.Forms;
 
 namespace obladex.frm.sys
 {
-    public partial class FrmBusRedeplyAdd : Form
+    public class FrmBusRedeplyAdd : Form
     {
         public FrmBusRedeplyAdd()
         {
-            InitializeComponent();
-        }
-
-        private void InitializeComponent()
-        {
-            this.SuspendLayout();
-            this.AutoScaleMode = AutoScaleMode.Font;
-            this.ClientSize = new Size(800, 500);
-            this.Name = "FrmBusRedeplyAdd";
-            this.Text = "新增返配单";
-            this.ResumeLayout(false);
+            ClientSize = new Size(800, 500);
+            Name = "FrmBusRedeplyAdd";
+            Text = "新增返配单";
         }
     }
 }

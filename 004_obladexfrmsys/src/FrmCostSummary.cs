@@ -3,21 +3,13 @@ using System.Windows.Forms;
 
 namespace obladex.frm.sys
 {
-    public partial class FrmCostSummary : Form
+    public class FrmCostSummary : Form
     {
         public FrmCostSummary()
         {
-            InitializeComponent();
-        }
-
-        private void InitializeComponent()
-        {
-            this.SuspendLayout();
-            this.AutoScaleMode = AutoScaleMode.Font;
-            this.ClientSize = new Size(800, 500);
-            this.Name = "FrmCostSummary";
-            this.Text = "日常费用摘要";
-            this.ResumeLayout(false);
+            ClientSize = new Size(800, 500);
+            Name = "FrmCostSummary";
+            Text = "日常费用摘要";
         }
     }
 }

@@ -3,21 +3,13 @@ using System.Windows.Forms;
 
 namespace obladex.frm.sys
 {
-    public partial class FrmCostWasteAdd : Form
+    public class FrmCostWasteAdd : Form
     {
         public FrmCostWasteAdd()
         {
-            InitializeComponent();
-        }
-
-        private void InitializeComponent()
-        {
-            this.SuspendLayout();
-            this.AutoScaleMode = AutoScaleMode.Font;
-            this.ClientSize = new Size(800, 500);
-            this.Name = "FrmCostWasteAdd";
-            this.Text = "新增日常费用单";
-            this.ResumeLayout(false);
+            ClientSize = new Size(800, 500);
+            Name = "FrmCostWasteAdd";
+            Text = "新增日常费用单";
         }
     }
 }

@@ -3,21 +3,13 @@ using System.Windows.Forms;
 
 namespace obladex.frm.sys
 {
-    public partial class FrmSysCompanySetting : Form
+    public class FrmSysCompanySetting : Form
     {
         public FrmSysCompanySetting()
         {
-            InitializeComponent();
-        }
-
-        private void InitializeComponent()
-        {
-            this.SuspendLayout();
-            this.AutoScaleMode = AutoScaleMode.Font;
-            this.ClientSize = new Size(800, 500);
-            this.Name = "FrmSysCompanySetting";
-            this.Text = "公司信息设置";
-            this.ResumeLayout(false);
+            ClientSize = new Size(800, 500);
+            Name = "FrmSysCompanySetting";
+            Text = "公司信息设置";
         }
     }
 }

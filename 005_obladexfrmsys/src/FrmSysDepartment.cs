@@ -3,21 +3,13 @@ using System.Windows.Forms;
 
 namespace obladex.frm.sys
 {
-    public partial class FrmSysDepartment : Form
+    public class FrmSysDepartment : Form
     {
         public FrmSysDepartment()
         {
-            InitializeComponent();
-        }
-
-        private void InitializeComponent()
-        {
-            this.SuspendLayout();
-            this.AutoScaleMode = AutoScaleMode.Font;
-            this.ClientSize = new Size(800, 500);
-            this.Name = "FrmSysDepartment";
-            this.Text = "部门设置";
-            this.ResumeLayout(false);
+            ClientSize = new Size(800, 500);
+            Name = "FrmSysDepartment";
+            Text = "部门设置";
         }
     }
 }

@@ -7,20 +7,12 @@ namespace obladex.frm.bank
     {
         public FrmBankSummary()
         {
-            InitializeComponent();
-        }
-
-        private void InitializeComponent()
-        {
-            this.SuspendLayout();
-            this.AutoScaleMode = AutoScaleMode.Font;
-            this.BackColor = Color.White;
-            this.ClientSize = new Size(600, 400);
-            this.Font = new Font("微软雅黑", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
-            this.Name = "FrmBankSummary";
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.Text = "现金银行摘要";
-            this.ResumeLayout(false);
+            BackColor = Color.White;
+            ClientSize = new Size(600, 400);
+            Font = new Font("微软雅黑", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
+            Name = "FrmBankSummary";
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "现金银行摘要";
         }
     }
 }

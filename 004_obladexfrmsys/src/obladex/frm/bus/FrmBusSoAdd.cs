@@ -7,19 +7,11 @@ namespace obladex.frm.bus
     {
         public FrmBusSoAdd()
         {
-            InitializeComponent();
-        }
-
-        private void InitializeComponent()
-        {
-            this.SuspendLayout();
-            this.AutoScaleMode = AutoScaleMode.Font;
-            this.BackColor = Color.White;
-            this.ClientSize = new Size(1000, 600);
-            this.Font = new Font("微软雅黑", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
-            this.Name = "FrmBusSoAdd";
-            this.Text = "添加销售";
-            this.ResumeLayout(false);
+            BackColor = Color.White;
+            ClientSize = new Size(1000, 600);
+            Font = new Font("微软雅黑", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
+            Name = "FrmBusSoAdd";
+            Text = "添加销售";
         }
     }
 }

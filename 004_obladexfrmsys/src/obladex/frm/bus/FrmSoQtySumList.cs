@@ -7,19 +7,11 @@ namespace obladex.frm.bus
     {
         public FrmSoQtySumList()
         {
-            InitializeComponent();
-        }
-
-        private void InitializeComponent()
-        {
-            this.SuspendLayout();
-            this.AutoScaleMode = AutoScaleMode.Font;
-            this.BackColor = Color.White;
-            this.ClientSize = new Size(1000, 600);
-            this.Font = new Font("微软雅黑", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
-            this.Name = "FrmSoQtySumList";
-            this.Text = "货品销售统计";
-            this.ResumeLayout(false);
+            BackColor = Color.White;
+            ClientSize = new Size(1000, 600);
+            Font = new Font("微软雅黑", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
+            Name = "FrmSoQtySumList";
+            Text = "货品销售统计";
         }
     }
 }
