@@ -82,8 +82,7 @@ namespace obladex.frm.bus
         public FrmBusSoPrint()
         {
             InitializeComponent();
-            // Print_template must end with a path separator, since "So" is appended directly. If
-            // the folder is missing, GetFiles throws and the form cannot be built.
+            // If the folder is missing, GetFiles throws and the form cannot be built.
             string[] path = Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrintTemplate", "So"));
             fileList = new FileInfoList(path);
             InitListView();
