@@ -1,9 +1,7 @@
 // Stand-in for the back-end web service: products, customers and the brand/unit/colour/size lists of 基本资料.
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Linq;
-using System.Reflection;
 using Newtonsoft.Json.Linq;
 using obladex.model;
 
@@ -130,25 +128,18 @@ namespace webservice
         private base_pro_model Named(base_pro_model m)
         {
             m.ProCateName = (string)db.Get("base_pro_cate", m.CompanyCode, "SysNo", m.ProCateSysNo)?["ProCateName"];
-            m.StatusName = Desc<ValidType>(m.Status);
-            m.ProductTypeName = Desc<ProductType>(m.ProductType);
-            m.ProductPropertyName = Desc<ProductProperty>(m.ProductProperty);
+            m.StatusName = Describe<ValidType>(m.Status);
+            m.ProductTypeName = Describe<ProductType>(m.ProductType);
+            m.ProductPropertyName = Describe<ProductProperty>(m.ProductProperty);
             return m;
         }
 
         private base_vip_model Named(base_vip_model m)
         {
             m.VipCateName = (string)db.Get("base_vip_cate", m.CompanyCode, "SysNo", m.VipCateSysNo)?["VipCateName"];
-            m.VipPriceTypeName = Desc<PriceType>(m.VipPriceType);
-            m.VipPayTypeName = Desc<PayType>(m.VipPayType);
+            m.VipPriceTypeName = Describe<PriceType>(m.VipPriceType);
+            m.VipPayTypeName = Describe<PayType>(m.VipPayType);
             return m;
-        }
-
-        /// <summary>The Description of the enum member with this value (the enums also hold undescribed aliases).</summary>
-        private static string Desc<T>(int value)
-        {
-            return typeof(T).GetFields(BindingFlags.Public | BindingFlags.Static).Where(f => (int)f.GetValue(null) == value)
-                .Select(f => f.GetCustomAttribute<DescriptionAttribute>()?.Description).FirstOrDefault(d => d != null) ?? "";
         }
     }
 }

@@ -1,7 +1,6 @@
 // Stand-in for the back-end web service: coupons and their members, payment adjustments, customer returns, suppliers and bank/cash accounts.
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Linq;
 using Newtonsoft.Json.Linq;
 using obladex.model;
@@ -58,7 +57,7 @@ namespace webservice
         public ResponseQueryData<base_vip_model> bus_promotion_customer_list_WinGetVipList(Request r)
         {
             var rq = r.Q<RequestQueryData>();
-            var q = JsonUtilOf<bus_promotion_customer_list_model>(rq.query_json);
+            var q = Request.Of<bus_promotion_customer_list_model>(rq.query_json);
             var cates = db.List("base_vip_cate", r.CompanyCode).ToDictionary(c => (int)c["SysNo"], c => (string)c["VipCateName"]);
             var list = db.List("bus_promotion_customer_list", r.CompanyCode).Where(m => (int)m["PromotionSysNo"] == q.PromotionSysNo)
                 .Select(m => db.Get("base_vip_list", r.CompanyCode, "SysNo", (int)m["CustomerSysNo"])).Where(v => v != null)
@@ -66,9 +65,9 @@ namespace webservice
             foreach (var v in list)
             {
                 v.VipCateName = cates.TryGetValue(v.VipCateSysNo, out string n) ? n : v.VipCateName;
-                v.VipPriceTypeName = BusDesc(typeof(PriceType), v.VipPriceType);
+                v.VipPriceTypeName = Describe<PriceType>(v.VipPriceType);
             }
-            var page = JsonUtilOf<PageData>(rq.page_data);
+            var page = Request.Of<PageData>(rq.page_data);
             int size = page != null && page.page_size > 0 ? page.page_size : Math.Max(list.Count, 1);
             int current = page != null && page.current_page > 0 ? page.current_page : 1;
             r.Message = "获取成功";
@@ -110,9 +109,9 @@ namespace webservice
             {
                 p.SuppName = (string)db.Get("base_supp_list", r.CompanyCode, "SysNo", p.SuppSysNo)?["VendorName"];
                 p.BankName = (string)db.Get("bank_cash_list", r.CompanyCode, "SysNo", p.BankSysNo)?["BankName"];
-                p.PaymentTypeName = BusDesc(typeof(PaymentType), p.PaymentType);
-                p.AuditStatusName = BusDesc(typeof(AuditStatus), p.AuditStatus);
-                p.StatusName = BusDesc(typeof(FormStatus), p.Status);
+                p.PaymentTypeName = Describe<PaymentType>(p.PaymentType);
+                p.AuditStatusName = Describe<AuditStatus>(p.AuditStatus);
+                p.StatusName = Describe<FormStatus>(p.Status);
             }
             r.Message = "获取成功";
             return list;
@@ -161,8 +160,8 @@ namespace webservice
                 m.VipName = (string)db.Get("base_vip_list", r.CompanyCode, "SysNo", m.CustomerSysNo)?["VipName"];
                 m.WarehouseName = (string)db.Get("wms_warehouse", r.CompanyCode, "WarehouseCode", m.WarehouseCode)?["WarehouseName"];
                 m.BankName = (string)db.Get("bank_cash_list", r.CompanyCode, "SysNo", m.BankSysNo)?["BankName"];
-                m.PayTypeName = BusDesc(typeof(PayType), m.PayType);
-                m.StatusName = BusDesc(typeof(SOStatus), m.Status);
+                m.PayTypeName = Describe<PayType>(m.PayType);
+                m.StatusName = Describe<SOStatus>(m.Status);
                 m.so_item = db.List("bus_so_item", r.CompanyCode).Where(i => (string)i["SOCode"] == m.SOCode).Select(i => i.ToObject<bus_so_item_model>()).ToList();
             }
             r.Message = "获取成功";
@@ -228,7 +227,7 @@ namespace webservice
                     db.Add("bus_promotion_customer_list", new bus_promotion_customer_list_model
                     {
                         CompanyCode = r.CompanyCode, PromotionSysNo = promotion, CustomerSysNo = vip, VipName = (string)v["VipName"],
-                        PromotionType = q.PromotionType, Status = 1, CreateBy = r.EmployeeCode, CreateDate = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")
+                        PromotionType = q.PromotionType, Status = 1, CreateBy = r.EmployeeCode, CreateDate = Now()
                     });
                 }
             }
@@ -236,19 +235,8 @@ namespace webservice
 
         private static bus_promotion_list_model PromotionNames(bus_promotion_list_model p)
         {
-            p.PromotionTypeName = BusDesc(typeof(PromotionType), p.PromotionType);
+            p.PromotionTypeName = Describe<PromotionType>(p.PromotionType);
             return p;
-        }
-
-        private static T JsonUtilOf<T>(string json)
-        {
-            return string.IsNullOrEmpty(json) ? default(T) : obladex.util.JsonUtil.Deserialize<T>(json);
-        }
-
-        private static string BusDesc(Type type, int value)
-        {
-            var f = type.GetFields().FirstOrDefault(x => x.IsLiteral && Convert.ToInt32(x.GetValue(null)) == value && x.IsDefined(typeof(DescriptionAttribute), false));
-            return f == null ? "" : ((DescriptionAttribute)f.GetCustomAttributes(typeof(DescriptionAttribute), false)[0]).Description;
         }
     }
 }

@@ -37,9 +37,9 @@ namespace webservice
             m.WarehouseName = (string)db.Get("wms_warehouse", r.CompanyCode, "WarehouseCode", m.WarehouseCode)?["WarehouseName"];
             m.BankName = (string)db.Get("bank_cash_list", r.CompanyCode, "SysNo", m.BankSysNo)?["BankName"];
             m.SalesManName = (string)db.Get("sys_employee", r.CompanyCode, "EmployeeCode", m.SalesManCode)?["EmployeeName"];
-            m.PayTypeName = BusDesc(typeof(PayType), m.PayType);
-            m.StatusName = BusDesc(typeof(SOStatus), m.Status);
-            m.SoFromName = BusDesc(typeof(SOFrom), m.SOFrom);
+            m.PayTypeName = Describe<PayType>(m.PayType);
+            m.StatusName = Describe<SOStatus>(m.Status);
+            m.SoFromName = Describe<SOFrom>(m.SOFrom);
             return m;
         }
 
@@ -51,7 +51,7 @@ namespace webservice
                 throw new ServiceException("反馈内容不能为空！");
             }
             q.CompanyCode = r.CompanyCode;
-            q.CreateDate = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            q.CreateDate = Now();
             db.Add("about_feedback", q);
             r.Message = "提交成功！";
             return null;

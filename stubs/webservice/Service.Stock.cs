@@ -1,9 +1,7 @@
 // Stand-in for the back-end web service: material-issue slips (bus_used_master/_item) and stock transfers (bus_redeply_master/_item).
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Linq;
-using System.Reflection;
 using Newtonsoft.Json.Linq;
 using obladex.model;
 using SCM.Model.Bus;
@@ -12,17 +10,6 @@ namespace webservice
 {
     public partial class Service
     {
-        private static string Now()
-        {
-            return DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-        }
-
-        private static string Describe<E>(int value)
-        {
-            return typeof(E).GetFields(BindingFlags.Public | BindingFlags.Static).Where(f => (int)f.GetValue(null) == value)
-                .Select(f => f.GetCustomAttribute<DescriptionAttribute>()?.Description).FirstOrDefault(d => d != null) ?? value.ToString();
-        }
-
         private string NameOf(Request r, string table, string field, string code, string name)
         {
             return (string)db.Get(table, r.CompanyCode, field, code)?[name];

@@ -1,6 +1,7 @@
 // Stand-in for the back-end web service: opens the request envelope, finds the handler <controller>_<action>(Request) by name and seals its answer.
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
 using System.Text;
@@ -18,7 +19,12 @@ namespace webservice
 
         public T Q<T>()
         {
-            return string.IsNullOrEmpty(Query) ? default(T) : JsonUtil.Deserialize<T>(Query);
+            return Of<T>(Query);
+        }
+
+        public static T Of<T>(string json)
+        {
+            return string.IsNullOrEmpty(json) ? default(T) : JsonUtil.Deserialize<T>(json);
         }
     }
 
@@ -90,6 +96,18 @@ namespace webservice
             }
             Console.WriteLine(DateTime.Now.ToString("HH:mm:ss") + " " + r.EmployeeCode + " /" + r.Controller + "/" + r.Action + " " + rb.res_message);
             return JsonUtil.ObjToJsonString(rb);
+        }
+
+        private static string Now()
+        {
+            return DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+        }
+
+        /// <summary>The Description of the enum member with this value (the enums also hold undescribed aliases), or "".</summary>
+        private static string Describe<E>(int value)
+        {
+            return typeof(E).GetFields(BindingFlags.Public | BindingFlags.Static).Where(f => (int)f.GetValue(null) == value)
+                .Select(f => f.GetCustomAttribute<DescriptionAttribute>()?.Description).FirstOrDefault(d => d != null) ?? "";
         }
 
         private List<T> ListOf<T>(string table, string company)
