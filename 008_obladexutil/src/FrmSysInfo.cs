@@ -1,7 +1,5 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
-using System.Reflection;
 using System.Windows.Forms;
 using obladex.model;
 
@@ -31,14 +29,7 @@ namespace obladex.util
 
         public void DisplayData()
         {
-            // FrmInfoType has aliases without [Description], and ToString() may return any of
-            // them, so the title is taken from the field of that value that has one.
             this.Text = CommonUtil.GetEnumDescription(info_type);
-            foreach (FieldInfo fi in typeof(FrmInfoType).GetFields(BindingFlags.Public | BindingFlags.Static))
-            {
-                DescriptionAttribute da = (DescriptionAttribute)Attribute.GetCustomAttribute(fi, typeof(DescriptionAttribute));
-                if (da != null && fi.GetValue(null).Equals(info_type)) this.Text = da.Description;
-            }
             lbInfo.Text = info_text;
             bool ask = info_text_type == FrmInfoTextType.YesAndNo;
             btn_ok.Visible = !ask;

@@ -9,10 +9,7 @@ namespace obladex.Tests
         [Fact]
         public void PostDataDeal_sends_the_3DES_envelope_and_reads_the_answer()
         {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
+            int port = ServiceFixture.FreePort();
             var http = new HttpListener();
             http.Prefixes.Add("http://127.0.0.1:" + port + "/");
             http.Start();

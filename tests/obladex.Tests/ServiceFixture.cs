@@ -14,10 +14,7 @@ namespace obladex.Tests
 
         public ServiceFixture()
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = FreePort();
             Url = "http://127.0.0.1:" + port;
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "webservice", "webservice.exe");
             process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + port) { UseShellExecute = false, RedirectStandardOutput = true });
@@ -29,6 +26,15 @@ namespace obladex.Tests
                 catch (SocketException) { System.Threading.Thread.Sleep(100); }
             }
             Const.data_domain = Const.login_domain = Url;
+        }
+
+        public static int FreePort()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
         }
 
         public void Dispose()
