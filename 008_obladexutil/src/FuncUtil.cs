@@ -1,6 +1,3 @@
-using System.Collections.Generic;
-using System.Linq;
-using System.Windows.Forms;
 using obladex.model;
 
 namespace obladex.util
@@ -26,11 +23,7 @@ namespace obladex.util
         /// </summary>
         public static void RemoveAllFrm()
         {
-            foreach (Form frm in Const.static_frm_dic.Values.OfType<Form>().ToList())
-            {
-                frm.Close();
-                frm.Dispose();
-            }
+            CommonUtil.CloseFram();
             Const.static_frm_dic.Clear();
         }
 
