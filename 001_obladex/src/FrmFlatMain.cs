@@ -537,7 +537,7 @@ namespace OBLADEX
                         {
                             #region 自动更新
 
-                            string param = AppDomain.CurrentDomain.BaseDirectory + @"\AutoUpdater\AutoUpdate.exe";
+                            string param = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AutoUpdater", "AutoUpdate.exe");
                             if (File.Exists(param))
                             {
 
@@ -3013,7 +3013,7 @@ namespace OBLADEX
         {
             // Relies on shell execute, the .NET Framework default for Process.Start, to open the
             // target with its registered handler.
-            Process.Start(Const.kefu_qq_url);
+            OpenUrl(Const.kefu_qq_url);
         }
 
         /// <summary>
@@ -3063,7 +3063,17 @@ namespace OBLADEX
         {
             // Opens the help page in the default browser via shell execute. If Process.Start
             // throws, the exception reaches this handler.
-            Process.Start("http://www.help-center.example/help");
+            OpenUrl("http://www.help-center.example/help");
+        }
+
+        /// <summary>
+        /// Opens a web page with its registered handler: shell execute on Windows, xdg-open elsewhere
+        /// (Mono's Process.Start finds no handler for a URL).
+        /// </summary>
+        private static void OpenUrl(string url)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix) Process.Start("xdg-open", url);
+            else Process.Start(url);
         }
 
 

@@ -609,12 +609,13 @@ namespace obladex.frm.sys
             this.dg_main.RowTemplate.DefaultCellStyle.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.dg_main.RowTemplate.DefaultCellStyle.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.dg_main.RowTemplate.Height = 28;
-            this.dg_main.RowTemplate.ReadOnly = true;
+            this.dg_main.EditMode = System.Windows.Forms.DataGridViewEditMode.EditProgrammatically;
             this.dg_main.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
             this.dg_main.Size = new System.Drawing.Size(1292, 334);
             this.dg_main.TabIndex = 26;
             this.dg_main.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dg_main_CellEndEdit);
             this.dg_main.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.dg_main_CellValidating);
+            this.dg_main.DataError += (s, e) => obladex.util.CommonOperation.GetInstance().OpenOperOk("请输入整数，或点确定后按ESC键结束输入！", obladex.model.FrmInfoType.prompt);
             this.dg_main.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dg_main_KeyDown);
             // 
             // CompanyCode

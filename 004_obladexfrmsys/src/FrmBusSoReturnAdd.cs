@@ -763,7 +763,7 @@ namespace obladex.frm.sys
                         // Handled stops Tab or Return from moving the current cell before editing
                         // starts.
                         e.Handled = true;
-                        // Rows come read-only from the row template, so both the column and the
+                        // The grid edits only through BeginEdit (EditProgrammatically), and both the column and the
                         // cell are opened before BeginEdit.
                         dg_main.Columns["Quantity"].ReadOnly = false;
                         DataGridViewCell cel = dg_main.Rows[iselectedrowindex].Cells["Quantity"];

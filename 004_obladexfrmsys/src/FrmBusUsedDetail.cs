@@ -259,7 +259,7 @@ namespace obladex.frm.sys
             master_moder.CreateBy = tbZhiDan.Text;
             // An empty date box falls back to Const.DateTimeNull in the same format, so the server
             // always gets a date string.
-            master_moder.CreateDate = (!string.IsNullOrEmpty(tbZhiDanDate.Text)) ? tbZhiDanDate.Value.ToString("yyyy-MM-dd HH:mm:ss") : Const.DateTimeNull.ToString("yyyy-MM-dd HH:mm:ss");
+            master_moder.CreateDate = (!string.IsNullOrEmpty(tbZhiDanDate.Text)) ? Convert.ToDateTime(tbZhiDanDate.Text).ToString("yyyy-MM-dd HH:mm:ss") : Const.DateTimeNull.ToString("yyyy-MM-dd HH:mm:ss");
 
             master_moder.FinashNote = tbFinashNote.Text;
             master_moder.OutNote = tbOutNote.Text;
@@ -359,7 +359,7 @@ namespace obladex.frm.sys
                         //  按下了回车键 [enter], 按下空格 [space]
                         e.Handled = true;
 
-                        // RowTemplate.ReadOnly is true in the designer, so both the column flag
+                        // The grid edits only through BeginEdit (EditProgrammatically), and both the column flag
                         // and the cell flag are cleared before BeginEdit. BeginEdit(true) selects
                         // the existing text.
                         dg_main.Columns["ReturnQuantity"].ReadOnly =false;

@@ -431,6 +431,7 @@ namespace obladex.frm.sys
             this.dg_main.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dg_main_CellDoubleClick);
             this.dg_main.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dg_main_CellEndEdit);
             this.dg_main.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.dg_main_CellValidating);
+            this.dg_main.DataError += (s, e) => obladex.util.CommonOperation.GetInstance().OpenOperOk("请输入整数，或点确定后按ESC键结束输入！", obladex.model.FrmInfoType.INFORMATION);
             this.dg_main.RowPrePaint += new System.Windows.Forms.DataGridViewRowPrePaintEventHandler(this.dg_main_RowPrePaint);
             this.dg_main.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dg_main_KeyDown);
             // 

@@ -277,7 +277,7 @@ namespace obladex.frm.sys
             master_moder.CreateBy = tbZhiDan.Text;
             // The date is normalized to "yyyy-MM-dd HH:mm:ss". An empty picker text falls back to
             // Const.DateTimeNull in the same format.
-            master_moder.CreateDate = !string.IsNullOrEmpty(this.tbZhiDanDate.Text) ? this.tbZhiDanDate.Value.ToString("yyyy-MM-dd HH:mm:ss") : Const.DateTimeNull.ToString("yyyy-MM-dd HH:mm:ss");
+            master_moder.CreateDate = !string.IsNullOrEmpty(this.tbZhiDanDate.Text) ? Convert.ToDateTime(this.tbZhiDanDate.Text).ToString("yyyy-MM-dd HH:mm:ss") : Const.DateTimeNull.ToString("yyyy-MM-dd HH:mm:ss");
             master_moder.Note = tbNote.Text;
             master_moder.OutNote = tbOutNote.Text;
             master_moder.InNote = tbInNote.Text;
@@ -387,7 +387,7 @@ namespace obladex.frm.sys
                         // Handled stops Enter from moving the selection to the next row before the
                         // edit starts.
                         e.Handled = true;
-                        // Designer rows are read-only (RowTemplate.ReadOnly). The column and the
+                        // The grid edits only through BeginEdit (EditProgrammatically). The column and the
                         // cell are unlocked before BeginEdit, or the edit would not open.
                         dg_main.Columns["PreInStockQty"].ReadOnly = false;
                         DataGridViewCell currcell = dg_main.Rows[currRowIndex].Cells["PreInStockQty"];

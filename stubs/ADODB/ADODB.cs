@@ -7,17 +7,16 @@ using System.Text;
 
 namespace ADODB
 {
-    public enum DataTypeEnum { adSmallInt = 2, adInteger = 3, adSingle = 4, adDouble = 5, adBoolean = 11, adVariant = 12, adDecimal = 14, adTinyInt = 16, adUnsignedTinyInt = 17, adUnsignedSmallInt = 18, adUnsignedInt = 19, adBigInt = 20, adUnsignedBigInt = 21, adGUID = 72, adChar = 129, adDBTimeStamp = 135, adVarChar = 200, adVarBinary = 204 }
-    public enum CursorTypeEnum { adOpenUnspecified = -1 }
-    public enum LockTypeEnum { adLockUnspecified = -1 }
-    public enum FieldAttributeEnum { adFldIsNullable = 32 }
-    public enum StringFormatEnum { adClipString = 2 }
+    public enum DataTypeEnum { adSmallInt, adInteger, adSingle, adDouble, adBoolean, adVariant, adDecimal, adTinyInt, adUnsignedTinyInt, adUnsignedSmallInt, adUnsignedInt, adBigInt, adUnsignedBigInt, adGUID, adChar, adDBTimeStamp, adVarChar, adVarBinary }
+    public enum CursorTypeEnum { adOpenUnspecified }
+    public enum LockTypeEnum { adLockUnspecified }
+    public enum FieldAttributeEnum { adFldIsNullable }
 
     [ComVisible(true), Guid("6d1c58a0-3f5e-4c1b-9a39-2f0b7d8e4a01"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface _Recordset
     {
-        string GetString(StringFormatEnum StringFormat, int NumRows, string ColumnDelimeter, string RowDelimeter, string NullExpr);
-        // Not in ADO: turns a value that reached native code as a COM object (decimal, DateTime under Mono) into text.
+        // The stand-in's own members: the rows as text (a line a row, fields split by tabs, null as empty), and one that turns a value that reached native code as a COM object (decimal, DateTime under Mono) into text.
+        string Rows();
         string Text([MarshalAs(UnmanagedType.IUnknown)] object Value);
         Fields Fields { get; }
         void Open([MarshalAs(UnmanagedType.Struct)] object Source, [MarshalAs(UnmanagedType.Struct)] object ActiveConnection, CursorTypeEnum CursorType, LockTypeEnum LockType, int Options);
@@ -55,17 +54,14 @@ namespace ADODB
         public void Open(object Source, object ActiveConnection, CursorTypeEnum CursorType, LockTypeEnum LockType, int Options) => rows.Clear();
         public void AddNew(object FieldList, object Values) => rows.Add(new object[names.Count]);
 
-        public string GetString(StringFormatEnum StringFormat, int NumRows, string ColumnDelimeter, string RowDelimeter, string NullExpr)
+        public string Rows()
         {
             StringBuilder sb = new StringBuilder();
-            for (int r = 0; r < rows.Count && (NumRows < 0 || r < NumRows); r++)
+            foreach (object[] row in rows)
             {
                 for (int i = 0; i < names.Count; i++)
-                {
-                    object v = rows[r][i];
-                    sb.Append(i > 0 ? ColumnDelimeter ?? "\t" : "").Append(v == null || v is DBNull ? NullExpr : Text(v));
-                }
-                sb.Append(RowDelimeter ?? "\r");
+                    sb.Append(i > 0 ? "\t" : "").Append(Text(row[i]));
+                sb.Append('\n');
             }
             return sb.ToString();
         }

@@ -11,7 +11,6 @@ typedef struct { uint16_t vt, r1, r2, r3; union { int64_t i8; int32_t i4; int16_
 typedef struct Obj { void **vt; } Obj; /* a COM object: slots 0-2 IUnknown, then the interface's members in declaration order */
 typedef long (*QueryInterfaceFn)(Obj *, const void *, Obj **);
 typedef uint32_t (*RefFn)(Obj *);
-typedef long (*GetStringFn)(Obj *, int, int, BSTR, BSTR, BSTR, BSTR *);
 typedef long (*TextFn)(Obj *, Obj *, BSTR *);
 typedef long (*ObjOutFn)(Obj *, Obj **);
 typedef long (*IntOutFn)(Obj *, int *);
@@ -19,7 +18,6 @@ typedef long (*ItemFn)(Obj *, int, Obj **);
 typedef long (*BstrOutFn)(Obj *, BSTR *);
 enum { VT_EMPTY, VT_NULL, VT_I2, VT_I4, VT_R4, VT_R8, VT_BSTR = 8, VT_DISPATCH, VT_BOOL = 11, VT_UNKNOWN = 13, VT_UI1 = 17, VT_I8 = 20 };
 static const uint8_t IID_Recordset_[16] = { 0xa0, 0x58, 0x1c, 0x6d, 0x5e, 0x3f, 0x1b, 0x4c, 0x9a, 0x39, 0x2f, 0x0b, 0x7d, 0x8e, 0x4a, 0x01 }; /* ADODB._Recordset */
-static struct { uint32_t n; uint16_t s[2]; } TAB = { 2, { '\t', 0 } }, NL = { 2, { '\n', 0 } };
 
 static struct Var { char *name, *text; Obj *obj; } vars[256];
 static struct Data { int number; char *name; Obj *rs; } data[16];
@@ -124,7 +122,7 @@ static void write_data(FILE *f, struct Data *d)
         release(fields);
     }
     b = NULL;
-    if (((GetStringFn)d->rs->vt[3])(d->rs, 2, -1, TAB.s, NL.s, NULL, &b) >= 0) {
+    if (((BstrOutFn)d->rs->vt[3])(d->rs, &b) >= 0) {
         char *s = take(b);
         fputs(s, f);
         free(s);

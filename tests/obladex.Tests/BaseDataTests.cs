@@ -145,14 +145,11 @@ namespace obladex.Tests
             }, () => Post("base_vip_list", "WinAdd", new base_vip_model { VipName = "王强" + n, VipCateSysNo = 2, VipPhone = "13816520002", VipPriceType = 1, VipPayType = 1, VipDistrict = "310000-310100-310114" }));
         }
 
-        /// <summary>Opens 基本资料 → the list page in the shell (after prepare) and runs the body on it, keeping pictures in a temporary folder.</summary>
+        /// <summary>Opens 基本资料 → the list page in the shell (after prepare) and runs the body on it; the pictures it saved in the program's folders are removed after.</summary>
         private void OnPage(string button, Action<Form> body, Action prepare = null)
         {
-            string pics = Path.Combine(Path.GetTempPath(), "base-data-pic");
-            Const.product_image_base_path = Path.Combine(pics, "product") + "/";
-            Const.vip_image_base_path = Path.Combine(pics, "vip") + "/";
             try { Ui(() => body(Shell<Form>("btnNagBase", button, prepare))); }
-            finally { if (Directory.Exists(pics)) Directory.Delete(pics, true); }
+            finally { foreach (string pics in new[] { Const.product_image_base_path, Const.vip_image_base_path }) if (Directory.Exists(pics)) Directory.Delete(pics, true); }
         }
 
         private T Get<T>(string table, T q) => JsonUtil.Deserialize<T>(Body(Post(table, "WinGet", q)));

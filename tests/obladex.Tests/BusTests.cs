@@ -81,7 +81,7 @@ namespace obladex.Tests
         }
 
         [Fact]
-        public void R1_customer_return_needs_a_warehouse_and_is_saved_with_its_items_and_listed()
+        public void R1_customer_return_takes_typed_quantities_needs_a_warehouse_and_is_saved_with_its_items_and_listed()
         {
             Ui(() =>
             {
@@ -94,6 +94,10 @@ namespace obladex.Tests
                 Pick<FrmProSearch>(add, "linkadd_LinkClicked", "每日坚果礼盒750g");
                 Pick<FrmBankCashSearch>(add, "linkBank_LinkClicked", "门店现金");
                 Assert.Equal("438.00", F<TextBox>(add, "tbCashPayAmt").Text);
+                Quantity(add, "SKU100003", "abc");
+                Assert.Equal("请输入整数，或点确定后按ESC键结束输入！", said.Last());
+                Quantity(add, "SKU100003", "3");
+                Assert.Equal("716.00", F<TextBox>(add, "tbCashPayAmt").Text);
                 ComboBox warehouse = F<ComboBox>(add, "cbWarehouse");
                 warehouse.SelectedIndex = -1;
                 Click(add, "tbSave");
@@ -103,9 +107,19 @@ namespace obladex.Tests
                 list = Page<FrmBusSoReturnList>();
                 var row = Until(() => Row<bus_so_master_model>(list, m => m.SOCode == code.Text));
                 Assert.Contains("开单成功！", said);
-                Assert.Equal("张芳 嘉定总仓 门店现金 438.00 退货待入库", string.Join(" ", row.VipName, row.WarehouseName, row.BankName, row.CashPayAmt.ToString("0.00"), row.StatusName));
-                Assert.Equal(new[] { "SKU100002 1", "SKU100003 1" }, row.so_item.Select(i => i.ProductSkuCode + " " + i.Quantity).OrderBy(s => s));
+                Assert.Equal("张芳 嘉定总仓 门店现金 716.00 退货待入库", string.Join(" ", row.VipName, row.WarehouseName, row.BankName, row.CashPayAmt.ToString("0.00"), row.StatusName));
+                Assert.Equal(new[] { "SKU100002 1", "SKU100003 3" }, row.so_item.Select(i => i.ProductSkuCode + " " + i.Quantity).OrderBy(s => s));
             });
+        }
+
+        /// <summary>Opens the item's quantity cell with Space through the page's own key handler, types the text and leaves the cell.</summary>
+        private static void Quantity(Form add, string sku, string text)
+        {
+            DataGridView dg = F<DataGridView>(add, "dg_main");
+            dg.CurrentCell = dg.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["ProductSkuCode"].Value == sku).Cells["ProductSkuCode"];
+            add.GetType().GetMethod("dg_main_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(add, new object[] { dg, new KeyEventArgs(Keys.Space) });
+            dg.EditingControl.Text = text;
+            dg.EndEdit();
         }
 
         private string[] Members(int promotion)

@@ -56,6 +56,7 @@ namespace obladex.Tests
                 var list = Const.static_user_info.admin_session_info.PermissionList;
                 Assert.NotEmpty(list);
                 Assert.False(CommonOperation.GetInstance().IsAuthentication("sys_employee", "WinDel") && list.All(p => p.PrivilegeCode != "9999"));
+                Assert.True(CommonOperation.GetInstance().IsAuthentication("base_vip_list", "WinAdd"));
             });
         }
     }

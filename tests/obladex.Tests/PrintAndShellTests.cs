@@ -1,6 +1,6 @@
 namespace obladex.Tests
 {
-    /// <summary>Z1 sales-order print, S9 update check, S10 About, S11 feedback, and UcCostSummary, against the stand-in service.</summary>
+    /// <summary>Z1 sales-order print, S9 update checks, S12 help links, S10 About, S11 feedback, and UcCostSummary, against the stand-in service.</summary>
     [Collection("service")]
     public class PrintAndShellTests : TestUi
     {
@@ -44,6 +44,28 @@ namespace obladex.Tests
             Shell(main => ((ToolStripMenuItem)F<object>(main, "item_update")).PerformClick());
             string line = Until(() => File.Exists(log) ? File.ReadAllLines(log).LastOrDefault() : null);
             Assert.EndsWith(" 烨客进销存 0", line);
+        }
+
+        [Fact]
+        public void S9_the_timed_check_starts_the_updater_when_the_machine_is_online()
+        {
+            string log = Path.Combine(dir, "AutoUpdater", "AutoUpdate.log");
+            File.Delete(log);
+            Shell(main => { Const.update_time = DateTime.Now; Invoke(main, "timer_60s_Tick"); });
+            string line = Until(() => File.Exists(log) ? File.ReadAllLines(log).LastOrDefault() : null);
+            Assert.EndsWith(" 烨客进销存 1", line);
+        }
+
+        [Fact]
+        public void S12_online_consulting_and_the_manual_open_in_the_browser()
+        {
+            string seen = Path.Combine(Path.GetTempPath(), "obladex-browser.txt"), browser = Path.ChangeExtension(seen, ".sh");
+            File.Delete(seen);
+            File.WriteAllText(browser, "echo \"$1\" >> '" + seen + "'\n");
+            Environment.SetEnvironmentVariable("BROWSER", "sh " + browser);
+            Shell(main => { foreach (string item in new[] { "item_zixun", "item_help" }) ((ToolStripMenuItem)F<object>(main, item)).PerformClick(); });
+            Until(() => File.Exists(seen) && File.ReadAllLines(seen).Length == 2 ? seen : null);
+            Assert.Equal(new[] { Const.kefu_qq_url, "http://www.help-center.example/help" }, File.ReadAllLines(seen).OrderBy(u => u, StringComparer.Ordinal));
         }
 
         [Fact]

@@ -62,6 +62,8 @@ namespace obladex.Tests
             Ui(() =>
             {
                 var d = Open<FrmBusUsedDetail>("btnUsed", "LY202403010005");
+                Edit(d, "SKU100002", "ReturnQuantity", "abc");
+                Assert.Equal("请输入整数，或点确定后按ESC键结束输入！", said.Last());
                 Edit(d, "SKU100002", "ReturnQuantity", "7");
                 Assert.Equal("返还数据不能大于领用数量！或点确定后按ESC键结束输入！", said.Last());
                 DataGridView dg = F<DataGridView>(d, "dg_main");
@@ -162,6 +164,8 @@ namespace obladex.Tests
             Ui(() =>
             {
                 var d = Open<FrmBusRedeplyDetail>("btnStockRedeploy", "DB202403030005");
+                Edit(d, "SKU100001", "PreInStockQty", "abc");
+                Assert.Equal("请输入整数，或点确定后按ESC键结束输入！", said.Last());
                 Edit(d, "SKU100001", "PreInStockQty", "3");
                 Click(d, "btnReturn");
                 Until(() => said.Contains("调拔单入库成功！") ? d : null);

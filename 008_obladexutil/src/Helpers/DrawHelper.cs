@@ -308,7 +308,7 @@ namespace obladex.util.Helpers
                             text.Font.Bold ? 1 : 0,
                             text.Font.Italic ? 1 : 0,
                             text.Font.Underline ? 1 : 0,
-                            System.Security.SecurityElement.Escape(text.Text),
+                            text.Text,
                             text.Color.R,
                             text.Color.G,
                             text.Color.B,

@@ -137,13 +137,13 @@ namespace obladex.model
         public static obladex.model.sys_company_setting sys_com_setting;
         public static obladex.model.sys_company_setting_model sys_com_model;
         /// <summary>
-        /// Paths are built from StartupPath when the class is first touched, so they follow the
+        /// Paths are built from the application folder when the class is first touched, so they follow the
         /// executable folder rather than the working directory.
         /// </summary>
-        public static string company_logo_path = System.Windows.Forms.Application.StartupPath + "\\pic\\company\\logo.jpg";
-        public static string staff_image_base_path = System.Windows.Forms.Application.StartupPath + "\\pic\\company\\staff\\";
-        public static string product_image_base_path = System.Windows.Forms.Application.StartupPath + "\\pic\\company\\product\\";
-        public static string vip_image_base_path = System.Windows.Forms.Application.StartupPath + "\\pic\\company\\vip\\";
+        public static string company_logo_path = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "pic", "company", "logo.jpg");
+        public static string staff_image_base_path = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "pic", "company", "staff") + System.IO.Path.DirectorySeparatorChar;
+        public static string product_image_base_path = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "pic", "company", "product") + System.IO.Path.DirectorySeparatorChar;
+        public static string vip_image_base_path = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "pic", "company", "vip") + System.IO.Path.DirectorySeparatorChar;
         public static string print_template = System.Windows.Forms.Application.StartupPath + "\\PrintTemplate\\";
         /// <summary>
         /// Set once at type initialisation to one minute after first use of Const.
