@@ -39,21 +39,22 @@ namespace obladex.Tests
         [Fact]
         public void S9_check_for_updates_starts_the_updater_with_the_product_name()
         {
-            string log = Path.Combine(dir, "AutoUpdater", "AutoUpdate.log");
-            File.Delete(log);
-            Shell(main => ((ToolStripMenuItem)F<object>(main, "item_update")).PerformClick());
-            string line = Until(() => File.Exists(log) ? File.ReadAllLines(log).LastOrDefault() : null);
-            Assert.EndsWith(" 烨客进销存 0", line);
+            Assert.EndsWith(" 烨客进销存 0", Updater(main => ((ToolStripMenuItem)F<object>(main, "item_update")).PerformClick()));
         }
 
         [Fact]
         public void S9_the_timed_check_starts_the_updater_when_the_machine_is_online()
         {
+            Assert.EndsWith(" 烨客进销存 1", Updater(main => { Const.update_time = DateTime.Now; Invoke(main, "timer_60s_Tick"); }));
+        }
+
+        /// <summary>Runs the body in the shell and returns the line the updater logged for the start it caused.</summary>
+        private string Updater(Action<FrmFlatMain> body)
+        {
             string log = Path.Combine(dir, "AutoUpdater", "AutoUpdate.log");
             File.Delete(log);
-            Shell(main => { Const.update_time = DateTime.Now; Invoke(main, "timer_60s_Tick"); });
-            string line = Until(() => File.Exists(log) ? File.ReadAllLines(log).LastOrDefault() : null);
-            Assert.EndsWith(" 烨客进销存 1", line);
+            Shell(body);
+            return Until(() => File.Exists(log) ? File.ReadAllLines(log).LastOrDefault() : null);
         }
 
         [Fact]
