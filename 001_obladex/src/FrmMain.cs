@@ -628,6 +628,7 @@ namespace obladex
 
 
             this.panel_main.Controls.Add(frmSysShopAdd);
+            frmSysShopAdd.BringToFront();
         }
 
         private void skinButton2_Click(object sender, EventArgs e)
@@ -652,6 +653,7 @@ namespace obladex
 
 
             this.panel_main.Controls.Add(frmSysEmployeeAdd);
+            frmSysEmployeeAdd.BringToFront();
         }
 
         private void skinButton4_Click(object sender, EventArgs e)
