@@ -32,8 +32,14 @@ namespace obladex
                     proInfo.FileName = Application.ExecutablePath;
                     proInfo.Verb = "runas";
                     // The elevated copy does the login, and this process exits once Main returns.
-                    // If the user declines the prompt, Process.Start throws, uncaught.
-                    Process.Start(proInfo);
+                    // If the user declines the prompt, Process.Start throws and this process just exits.
+                    try
+                    {
+                        Process.Start(proInfo);
+                    }
+                    catch (System.ComponentModel.Win32Exception)
+                    {
+                    }
                 }
                 else
                 {
