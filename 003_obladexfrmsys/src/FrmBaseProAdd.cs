@@ -490,11 +490,12 @@ namespace obladex.frm.sys
 
         private void tbProductWeight_TextChanged(object sender, EventArgs e)
         {
-            // Empty input is left alone. Any text that GetSafeNumValue reads as 0 is replaced with
+            // Empty input is left alone. Any text that does not read as a number is replaced with
             // "0".
             if (!String.IsNullOrEmpty(tbProductWeight.Text))
             {
-                if (CommonUtil.GetSafeNumValue(tbProductWeight.Text) == 0)
+                float weight;
+                if (!float.TryParse(tbProductWeight.Text, out weight))
                 {
                     tbProductWeight.Text = "0";
                 }
