@@ -310,7 +310,8 @@ namespace obladex.frm.sys
             catch (Exception ex)
             {
                 LoggerUtil.GetExceptionLogger().Error("修改失败：" + ex.Message);
-
+                lb_msg.Text = "修改失败：" + ex.Message;
+                lb_msg.ForeColor = System.Drawing.Color.Red;
             }
             finally {
                 loading1.Visible = false;
@@ -676,7 +677,8 @@ namespace obladex.frm.sys
 
         private void tbProductWeight_TextChanged(object sender, EventArgs e)
         {
-            if (!string.IsNullOrEmpty(tbProductWeight.Text) && CommonUtil.GetSafeNumValue(tbProductWeight.Text) == 0) {
+            float weight;
+            if (!string.IsNullOrEmpty(tbProductWeight.Text) && !float.TryParse(tbProductWeight.Text, out weight)) {
                 tbProductWeight.Text ="0";
             }
         }
