@@ -170,6 +170,11 @@ namespace obladex.frm.sys
                     }
                     income_model.SuppSysNo = suppsysno;
                 }
+                else
+                {
+                    frm.LoadMessage("提示", "请先选择供应商！");
+                    return;
+                }
                 if (tbBank.Tag != null && !string.IsNullOrEmpty(tbBank.Tag.ToString()))
                 {
                     income_model.BankSysNo = CommonUtil.GetSafeNumValue(tbBank.Tag.ToString());
