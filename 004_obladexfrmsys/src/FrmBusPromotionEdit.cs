@@ -349,7 +349,7 @@ namespace obladex.frm.sys
                 this.promotion_master.CreateBy = Const.static_user_info.admin_session_info.Employee.EmployeeCode;
                 // Timestamps are sent as local-time strings in "yyyy-MM-dd HH:mm:ss" format.
                 this.promotion_master.CreateDate = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-                this.promotion_master.ExpiringFrom = tbExpiringFrom.Text;
+                this.promotion_master.ExpiringFrom = tbExpiringFrom.Value.Date.ToString("yyyy-MM-dd HH:mm:ss");
                 // The date picker yields midnight of the chosen day; adding 23:59:59 keeps the
                 // coupon valid through that whole day, so a picked day becomes that same day at
                 // 23:59:59 in the saved text.
