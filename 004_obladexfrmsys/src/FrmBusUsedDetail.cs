@@ -539,9 +539,7 @@ namespace obladex.frm.sys
 
                 this.Model.Note = Const.static_user_info.admin_session_info.Employee.EmployeeCode + "于" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "审核通过！";
 
-                Model.OutStockBy = Const.static_user_info.admin_session_info.Employee.EmployeeCode;
-                Model.OutStockDate = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-                Model.OutNote = tbOutNote.Text;
+                Model.FinashNote = tbFinashNote.Text;
                 frm.LoadLoading(true);
                 ResponseBody res_body = await PostDataDeal.GetInstance().PostRequestDataAsync(route, type, method, JsonUtil.ObjToJsonString(Model), false);
                 if (res_body != null && res_body.res_message.Contains("成功"))
