@@ -99,6 +99,7 @@ namespace obladex.frm.bus
                 // The name is cut at the first dot, so "a.b.rmf" shows as "a".
                 lvi.Text = item.fileInfo.Name.Split('.')[0];
                 lvi.ImageIndex = item.iconIndex;
+                lvi.Tag = item.fileInfo.FullName;
                 lvi.SubItems.Add(item.fileInfo.LastWriteTime.ToString());
                 lvi.SubItems.Add(item.fileInfo.Extension.Replace(".", ""));
                 // Size is shown with group separators, e.g. 12345 shows as "12,345" under an
@@ -125,9 +126,13 @@ namespace obladex.frm.bus
         /// <param name="IntKind">0预览,1直接打印,2输出PDF</param>
         private void PrintReport(int IntKind)
         {
-            // The report always loads this one template file. The item selected in the list is not
-            // read here.
+            // The report loads the template selected in the list, or this one template file when
+            // nothing is selected.
             string strReportFileName = Application.StartupPath + @"\\PrintTemplate\\So\\订单模板(含明细).rmf";
+            if (listView1.SelectedItems.Count > 0 && listView1.SelectedItems[0].Tag is string)
+            {
+                strReportFileName = (string)listView1.SelectedItems[0].Tag;
+            }
             // Each print creates the engine, clears it and closes it again, so no variables or
             // data carry over from an earlier print.
             MCreate(0);
