@@ -226,7 +226,8 @@ namespace obladex.frm.sys
                 loading1.Visible = false;
             }
 
-            tr_main.Nodes[0].Expand(); 
+            if (tr_main.Nodes.Count > 0)
+                tr_main.Nodes[0].Expand(); 
         }
 
         private void tr_main_DoubleClick(object sender, EventArgs e)
@@ -307,7 +308,7 @@ namespace obladex.frm.sys
                     //匹配权限 
                     foreach (sys_privilege_model employeepriv in p_list)
                     {
-                        if (nodeitem.Text==employeepriv.PrivilegeName)
+                        if (nodeitem.Name == employeepriv.PrivilegeCode)
                         {
                             auth_model.privilege_list.Add(new sys_employee_privilege_model()
                             {
