@@ -250,6 +250,8 @@ namespace obladex.frm.sys
                     DrawImage img = item as DrawImage;
                     PictureBox pb = new PictureBox();
                     pb.Image = img.Image;
+                    pb.Width = pb.Image.Width;
+                    pb.Height = pb.Image.Height;
                     pb.Location = img.Location;
                     pb.ContextMenuStrip = contextMenuStrip1;
                     WinHelper helper = new WinHelper(pb);
@@ -1096,6 +1098,7 @@ namespace obladex.frm.sys
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "快递单打印模板编辑";
             this.TopMost = true;
+            this.KeyPreview = true;
             this.FormClosing += new FormClosingEventHandler(this.FrmSysShipTypeExpressEdit_FormClosing);
             this.Load += new EventHandler(this.FrmSysShopEdit_Load);
             this.KeyDown += new KeyEventHandler(this.FrmSysShopEdit_KeyDown);
