@@ -33,9 +33,9 @@ namespace obladex.model
         public const string ApplicationDownSellSuccessMessage = "下架成功！";
         public const string ApplicationOutStockSuccessMessage = "订单出库成功！";
         /// <summary>
-        /// Error message text currently reads the same as the success message.
+        /// Error message text shown when an order stock-out fails.
         /// </summary>
-        public const string ApplicationOutStockErrorMessage = "订单出库成功！";
+        public const string ApplicationOutStockErrorMessage = "订单出库失败！";
 
         public const string ApplicationErrorTitle = "操作异常：";
 
