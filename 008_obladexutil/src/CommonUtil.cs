@@ -813,7 +813,7 @@ namespace obladex.util
         /// <returns></returns>
         public static decimal TruncMoney(decimal moneyValue)
         {
-            int temp = Convert.ToInt32(moneyValue * 100) % 10;
+            decimal temp = (moneyValue * 100) % 1;
             moneyValue = (moneyValue * 100 - temp) / 100;
             return moneyValue;
         }
@@ -849,7 +849,7 @@ namespace obladex.util
                 moneyValue = 0M;
             }
 
-            return decimal.Round(moneyValue, 2);
+            return decimal.Round(moneyValue, 2, MidpointRounding.AwayFromZero);
         }
 
         #endregion
@@ -865,7 +865,7 @@ namespace obladex.util
         {
             string strValue = enumSubitem.ToString();
 
-            FieldInfo fieldinfo = type.GetType().GetField(strValue);
+            FieldInfo fieldinfo = (type as Type ?? type.GetType()).GetField(strValue);
             if (fieldinfo != null)
             {
                 Object[] objs = fieldinfo.GetCustomAttributes(typeof(System.ComponentModel.DescriptionAttribute), false);
