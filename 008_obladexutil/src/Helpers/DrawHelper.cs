@@ -268,12 +268,14 @@ namespace obladex.util.Helpers
             sb.Append("<?xml version=\"1.0\" encoding=\"utf-8\"?>");
             sb.Append("\r\n");
             sb.Append("<PrintMode Version=\"1.0\">");
+            Point origin = Point.Empty;
             sb.Append("\r\n");
             foreach (var item in items)
             {
                 if (item is DrawPage)
                 {
                     DrawPage page = item as DrawPage;
+                    origin = page.Location;
                     // Page Size, Margins and Font are written here, but GetDrawItem reads back
                     // only Location.
                     sb.Append(
@@ -301,14 +303,14 @@ namespace obladex.util.Helpers
                     sb.Append(
                         string.Format(
                             "<Item Type=\"Static\" Location=\"{0},{1}\" Font=\"{2},{3},{4},{5},{6}\" Text=\"{7}\" Color=\"{8},{9},{10}\" Size=\"{11},{12}\" />",
-                            text.Location.X,
-                            text.Location.Y,
+                            text.Location.X - origin.X,
+                            text.Location.Y - origin.Y,
                             text.Font.Name,
                             text.Font.Size,
                             text.Font.Bold ? 1 : 0,
                             text.Font.Italic ? 1 : 0,
                             text.Font.Underline ? 1 : 0,
-                            text.Text,
+                            System.Security.SecurityElement.Escape(text.Text),
                             text.Color.R,
                             text.Color.G,
                             text.Color.B,
@@ -322,8 +324,8 @@ namespace obladex.util.Helpers
                     sb.Append(
                         string.Format(
                         "<Item Type=\"Image\" Location=\"{0},{1}\" Src=\"{2}\" />",
-                        image.Location.X,
-                        image.Location.Y,
+                        image.Location.X - origin.X,
+                        image.Location.Y - origin.Y,
                         image.Image.ToString()));
                     sb.Append("\r\n");
                 }
@@ -333,10 +335,10 @@ namespace obladex.util.Helpers
                     sb.Append(
                         string.Format(
                             "<Item Type=\"Line\" Point1=\"{0},{1}\" Point2=\"{2},{3}\" Color=\"{4},{5},{6}\" Width=\"{7}\" />",
-                                line.Point1.X,
-                                line.Point1.Y,
-                                line.Point2.X,
-                                line.Point2.Y,
+                                line.Point1.X - origin.X,
+                                line.Point1.Y - origin.Y,
+                                line.Point2.X - origin.X,
+                                line.Point2.Y - origin.Y,
                                 line.Color.R,
                                 line.Color.G,
                                 line.Color.B,
