@@ -389,11 +389,11 @@ namespace obladex.util.Helpers
         {
             string rtn = defaultValue;
 
-            // XmlElement.Value is always null for elements, so this returns defaultValue. Use
-            // InnerText to read the text.
-            if (element.Value != null)
+            // XmlElement.Value is always null for elements, so InnerText is used to read the
+            // text.
+            if (element.InnerText != null)
             {
-                rtn = element.Value;
+                rtn = element.InnerText;
             }
 
             return rtn;
@@ -409,10 +409,10 @@ namespace obladex.util.Helpers
         {
             bool rtn = defaultValue;
             int i = 0;
-            string strValue = element.Value;
+            string strValue = element.InnerText;
 
-            // Because Value is null, both parses fail and rtn stays the default.
-            if (element.Value != null && bool.TryParse(strValue, out defaultValue))
+            // If neither parse succeeds, rtn stays the default.
+            if (strValue != null && bool.TryParse(strValue, out defaultValue))
             {
                 rtn = defaultValue;
             }
@@ -435,8 +435,8 @@ namespace obladex.util.Helpers
         {
             int rtn = defaultValue;
 
-            // element.Value is null for an XmlElement, so the default is always returned.
-            if (element.Value != null && int.TryParse(element.Value, out defaultValue))
+            // element.Value is null for an XmlElement, so InnerText is read instead.
+            if (element.InnerText != null && int.TryParse(element.InnerText, out defaultValue))
             {
                 rtn = defaultValue;
             }
@@ -454,7 +454,7 @@ namespace obladex.util.Helpers
         {
             decimal rtn = defaultValue;
 
-            if (element.Value != null && decimal.TryParse(element.Value, out defaultValue))
+            if (element.InnerText != null && decimal.TryParse(element.InnerText, out defaultValue))
             {
                 rtn = defaultValue;
             }
@@ -473,7 +473,7 @@ namespace obladex.util.Helpers
         {
             float rtn = defaultValue;
 
-            if (element.Value != null && float.TryParse(element.Value, out defaultValue))
+            if (element.InnerText != null && float.TryParse(element.InnerText, out defaultValue))
             {
                 rtn = defaultValue;
             }
