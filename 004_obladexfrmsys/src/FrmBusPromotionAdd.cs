@@ -202,7 +202,7 @@ namespace obladex.frm.sys
                 promotion_master.CompanyCode = Const.static_user_info.admin_session_info.Employee.CompanyCode;
                 promotion_master.CreateBy = Const.static_user_info.admin_session_info.Employee.EmployeeCode;
                 promotion_master.CreateDate = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-                promotion_master.ExpiringFrom = tbExpiringFrom.Text;
+                promotion_master.ExpiringFrom = tbExpiringFrom.Value.Date.ToString("yyyy-MM-dd HH:mm:ss");
                 // The end date keeps only its day and is pushed to 23:59:59, so the coupon stays
                 // valid through the whole last day. A day picked in tbExpiringTo is sent as that
                 // day at 23:59:59.
