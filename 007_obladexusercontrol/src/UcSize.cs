@@ -67,7 +67,13 @@ namespace obladex.usercontrol
                             var list = JsonUtil.Deserialize<List<string>>(body);
                             if (list != null)
                             {
+                                string selected = cbMain.Text;
                                 cbMain.DataSource = list;
+                                int index = list.IndexOf(selected);
+                                if (index >= 0)
+                                {
+                                    cbMain.SelectedIndex = index;
+                                }
                             }
                         }
                     }
