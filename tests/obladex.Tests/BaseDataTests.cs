@@ -28,6 +28,11 @@ namespace obladex.Tests
                     F<RadioButton>(f, "rbValid").Checked = F<RadioButton>(f, "Normal").Checked = true;
                     F<ProCate>(f, "uc_procate").SetSelectValue(2);
                     Pick(F<UcBrand>(f, "cbProductBrand"), "罗莱");
+                    ComboBox brand = F<ComboBox>(F<UcBrand>(f, "cbProductBrand"), "cbMain");
+                    object listed = brand.DataSource;
+                    Invoke(F<UcBrand>(f, "cbProductBrand"), "cbMain_DropDown");
+                    Until(() => brand.DataSource != listed ? brand : null);
+                    Set(f, "tbProductWeight", "1.5");
                     Origin(F<District>(f, "uc_district"), "330000", "330100", "330106");
                     Link(f, "linkLoadPic");
                     Click(f, "btn_save");
@@ -38,7 +43,7 @@ namespace obladex.Tests
                 base_pro_model p = Until(() => Row<base_pro_model>(page, m => m.ProductName == name));
                 Assert.Equal(new[] { sku, code, "厨房用具", "罗莱", "88.5", "有效" }, new[] { p.ProductSkuCode, p.ProductCode, p.ProCateName, p.ProductBrand, p.SoPrice.ToString("0.#"), p.StatusName });
                 base_pro_model stored = Get<base_pro_model>("base_pro_list", p);
-                Assert.Equal("330000-330100-330106", stored.ProductOrigin);
+                Assert.Equal("330000-330100-330106 1.5", stored.ProductOrigin + " " + stored.ProductWeight);
                 Assert.True(stored.ImageSrc.EndsWith(".jpg") && stored.ImageBase64.Length > 1000);
             });
         }

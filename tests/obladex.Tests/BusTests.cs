@@ -60,7 +60,7 @@ namespace obladex.Tests
         }
 
         [Fact]
-        public void F1_payment_adjustment_needs_a_bank_and_is_saved_and_listed()
+        public void F1_payment_adjustment_needs_a_supplier_and_a_bank_and_is_saved_and_listed()
         {
             Ui(() =>
             {
@@ -68,6 +68,8 @@ namespace obladex.Tests
                 Click(list, "btn_add");
                 var add = Page<FrmBusPrePayTzAdd>();
                 TextBox code = Until(() => F<TextBox>(add, "tbPayCode").Text.StartsWith("YFTZ") ? F<TextBox>(add, "tbPayCode") : null);
+                Click(add, "tbSave");
+                Assert.Equal("请先选择供应商！", Hint());
                 Pick<FrmSuppSearch>(add, "linkSelVip_LinkClicked", "南通罗莱家纺批发部");
                 Set(add, "tbPayAmt", "-120.5"); Set(add, "tbNote", "退回多付货款");
                 Click(add, "tbSave");

@@ -53,6 +53,7 @@ namespace obladex.Tests
                     before = Canvas(f).Controls.Count;
                     F<ToolStripMenuItem>(f, "menuItemText").PerformClick();
                     F<ToolStripMenuItem>(f, "btn_add_l_line").PerformClick();
+                    Canvas(f).Controls.OfType<TextBoxExt>().Single(t => t.Text == "寄件人：").Text = "寄件人&\"电话\"：";
                     foreach (Keys k in new[] { Keys.A, Keys.Right, Keys.Right, Keys.Down }) KeyUp(f, Keys.Control | k);
                     F<ToolStripButton>(f, "btn_save").PerformClick();
                     Click(f, "skinButton1");
@@ -65,6 +66,7 @@ namespace obladex.Tests
                 Assert.Equal(new System.Drawing.Point(2, 1), reopened.OfType<TextBoxExt>().Single(t => t.Text == "新增文本内容").Location);
                 Assert.Contains(reopened.OfType<LabelExt>(), l => l.Location == new System.Drawing.Point(2, 1) && l.Size == new System.Drawing.Size(400, 5));
                 Assert.Equal(new System.Drawing.Point(22, 16), reopened.OfType<TextBoxExt>().Single(t => t.Text == "顺丰速运").Location);
+                Assert.Equal(new System.Drawing.Point(22, 71), reopened.OfType<TextBoxExt>().Single(t => t.Text == "寄件人&\"电话\"：").Location);
             }));
         }
 

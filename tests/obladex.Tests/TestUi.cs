@@ -193,7 +193,7 @@ namespace obladex.Tests
             return true;
         }
 
-        protected static void Invoke(Form f, string handler) => f.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, null });
+        protected static void Invoke(object f, string handler) => f.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, null });
 
         protected static T Row<T>(Form page, Func<T, bool> match) where T : class => F<DataGridView>(page, "dg_main").Rows.Cast<DataGridViewRow>().Select(r => (T)r.DataBoundItem).FirstOrDefault(match);
 
