@@ -3,14 +3,14 @@ using System.Drawing.Imaging;
 
 namespace obladex.Tests
 {
-    /// <summary>Jobs P1, P2, C1, C2: 基本资料 → 商品管理 / 客户管理 from the shell, against the stand-in service.</summary>
+    /// <summary>基本资料 → 商品管理 / 客户管理 from the shell, against the stand-in service.</summary>
     [Collection("service")]
     public class BaseDataTests : TestUi
     {
         public BaseDataTests(ServiceFixture service) { }
 
         [Fact]
-        public void P1_add_product_refuses_an_empty_name_gives_next_serials_and_is_listed()
+        public void Add_product_refuses_an_empty_name_gives_next_serials_and_is_listed()
         {
             picture = Jpeg();
             string name = "测试砂锅" + Environment.TickCount % 100000, sku0 = null, code0 = null, sku = null, code = null;
@@ -49,7 +49,7 @@ namespace obladex.Tests
         }
 
         [Fact]
-        public void P2_edit_product_is_saved_and_shows_when_reopened()
+        public void Edit_product_is_saved_and_shows_when_reopened()
         {
             picture = Jpeg();
             string n = (Environment.TickCount % 100000).ToString();
@@ -90,7 +90,7 @@ namespace obladex.Tests
         }
 
         [Fact]
-        public void C1_add_customer_refuses_an_empty_name_and_is_listed()
+        public void Add_customer_refuses_an_empty_name_and_is_listed()
         {
             picture = Jpeg();
             string name = "测试客户" + Environment.TickCount % 100000;
@@ -118,7 +118,7 @@ namespace obladex.Tests
         }
 
         [Fact]
-        public void C2_edit_customer_is_saved_and_shows_when_reopened()
+        public void Edit_customer_is_saved_and_shows_when_reopened()
         {
             string n = (Environment.TickCount % 100000).ToString();
             OnPage("btnCussList", page =>

@@ -1,13 +1,13 @@
 namespace obladex.Tests
 {
-    /// <summary>Jobs K1, K2, F1, R1: 业务处理 → 优惠券 / 付款调整单 / 客户退货 from the shell, against the stand-in service.</summary>
+    /// <summary>业务处理 → 优惠券 / 付款调整单 / 客户退货 from the shell, against the stand-in service.</summary>
     [Collection("service")]
     public class BusTests : TestUi
     {
         public BusTests(ServiceFixture service) { }
 
         [Fact]
-        public void K1_coupon_for_two_customers_is_saved_and_listed_and_an_empty_name_is_refused()
+        public void Coupon_for_two_customers_is_saved_and_listed_and_an_empty_name_is_refused()
         {
             Ui(() =>
             {
@@ -29,7 +29,7 @@ namespace obladex.Tests
         }
 
         [Fact]
-        public void K2_editing_a_coupon_drops_one_customer_and_adds_another()
+        public void Editing_a_coupon_drops_one_customer_and_adds_another()
         {
             Ui(() =>
             {
@@ -60,7 +60,7 @@ namespace obladex.Tests
         }
 
         [Fact]
-        public void F1_payment_adjustment_needs_a_supplier_and_a_bank_and_is_saved_and_listed()
+        public void Payment_adjustment_needs_a_supplier_and_a_bank_and_is_saved_and_listed()
         {
             Ui(() =>
             {
@@ -83,7 +83,7 @@ namespace obladex.Tests
         }
 
         [Fact]
-        public void R1_customer_return_takes_typed_quantities_needs_a_warehouse_and_is_saved_with_its_items_and_listed()
+        public void Customer_return_takes_typed_quantities_needs_a_warehouse_and_is_saved_with_its_items_and_listed()
         {
             Ui(() =>
             {

@@ -1,13 +1,13 @@
 namespace obladex.Tests
 {
-    /// <summary>Jobs E1–E6: 系统管理 → 操作员设置 from the shell, against the stand-in service.</summary>
+    /// <summary>系统管理 → 操作员设置 from the shell, against the stand-in service.</summary>
     [Collection("service")]
     public class EmployeeTests : TestUi
     {
         public EmployeeTests(ServiceFixture service) { }
 
         [Fact]
-        public void E1_list_shows_the_seeded_operators_with_their_warehouse_names()
+        public void List_shows_the_seeded_operators_with_their_warehouse_names()
         {
             Ui(() =>
             {
@@ -19,7 +19,7 @@ namespace obladex.Tests
         }
 
         [Fact]
-        public void E2_add_refuses_an_empty_name_and_a_duplicate_code_and_stores_a_new_operator()
+        public void Add_refuses_an_empty_name_and_a_duplicate_code_and_stores_a_new_operator()
         {
             string code = "e2" + Environment.TickCount % 100000, refused = null;
             Ui(() =>
@@ -41,7 +41,7 @@ namespace obladex.Tests
         }
 
         [Fact]
-        public void E3_edit_changes_name_mobile_expiry_lock_warehouses_and_password()
+        public void Edit_changes_name_mobile_expiry_lock_warehouses_and_password()
         {
             Ui(() =>
             {
@@ -62,7 +62,7 @@ namespace obladex.Tests
         }
 
         [Fact]
-        public void E4_delete_asks_first_and_removes_the_operator()
+        public void Delete_asks_first_and_removes_the_operator()
         {
             Ui(() =>
             {
@@ -80,7 +80,7 @@ namespace obladex.Tests
         }
 
         [Fact]
-        public void E5_privileges_ticked_are_stored_and_an_administrator_is_refused()
+        public void Privileges_ticked_are_stored_and_an_administrator_is_refused()
         {
             string[] ticked = null;
             Ui(() =>
@@ -116,7 +116,7 @@ namespace obladex.Tests
         }
 
         [Fact]
-        public void E6_back_returns_to_the_system_menu()
+        public void Back_returns_to_the_system_menu()
         {
             Ui(() =>
             {

@@ -1,6 +1,6 @@
 namespace obladex.Tests
 {
-    /// <summary>Z1 sales-order print, S9 update checks, S12 help links, S10 About, S11 feedback, and UcCostSummary, against the stand-in service.</summary>
+    /// <summary>Sales-order print, update checks, help links, About, feedback, and UcCostSummary, against the stand-in service.</summary>
     [Collection("service")]
     public class PrintAndShellTests : TestUi
     {
@@ -9,7 +9,7 @@ namespace obladex.Tests
         public PrintAndShellTests(ServiceFixture service) { }
 
         [Fact]
-        public void Z1_a_sales_order_opened_from_the_list_is_previewed_printed_and_exported()
+        public void A_sales_order_opened_from_the_list_is_previewed_printed_and_exported()
         {
             string[] kinds = { "preview", "print", "pdf" };
             foreach (string k in kinds) File.Delete(Path.Combine(dir, "report-" + k + ".txt"));
@@ -37,13 +37,13 @@ namespace obladex.Tests
         }
 
         [Fact]
-        public void S9_check_for_updates_starts_the_updater_with_the_product_name()
+        public void Check_for_updates_starts_the_updater_with_the_product_name()
         {
             Assert.EndsWith(" 烨客进销存 0", Updater(main => ((ToolStripMenuItem)F<object>(main, "item_update")).PerformClick()));
         }
 
         [Fact]
-        public void S9_the_timed_check_starts_the_updater_when_the_machine_is_online()
+        public void The_timed_check_starts_the_updater_when_the_machine_is_online()
         {
             Assert.EndsWith(" 烨客进销存 1", Updater(main => { Const.update_time = DateTime.Now; Invoke(main, "timer_60s_Tick"); }));
         }
@@ -58,7 +58,7 @@ namespace obladex.Tests
         }
 
         [Fact]
-        public void S12_online_consulting_and_the_manual_open_in_the_browser()
+        public void Online_consulting_and_the_manual_open_in_the_browser()
         {
             string seen = Path.Combine(Path.GetTempPath(), "obladex-browser.txt"), browser = Path.ChangeExtension(seen, ".sh");
             File.Delete(seen);
@@ -70,7 +70,7 @@ namespace obladex.Tests
         }
 
         [Fact]
-        public void S10_about_shows_the_product_and_the_running_version()
+        public void About_shows_the_product_and_the_running_version()
         {
             Shell(main =>
             {
@@ -83,7 +83,7 @@ namespace obladex.Tests
         }
 
         [Fact]
-        public void S11_feedback_refuses_an_empty_text_and_the_service_stores_a_sent_one()
+        public void Feedback_refuses_an_empty_text_and_the_service_stores_a_sent_one()
         {
             string text = "打印预览希望能调整纸张 " + Environment.TickCount;
             Shell(main =>

@@ -4,7 +4,7 @@ using obladex.util.Helpers;
 
 namespace obladex.Tests
 {
-    /// <summary>Jobs W1, X1–X3, Y1: 系统管理 → 仓库门店设置 / 快递设置 / 职员档案 from the shell, against the stand-in service.</summary>
+    /// <summary>系统管理 → 仓库门店设置 / 快递设置 / 职员档案 from the shell, against the stand-in service.</summary>
     [Collection("service")]
     public class SetTests : TestUi
     {
@@ -13,7 +13,7 @@ namespace obladex.Tests
         public SetTests(ServiceFixture service) { this.service = service; }
 
         [Fact]
-        public void W1_warehouse_name_and_type_are_edited_the_list_shows_them_and_the_cache_is_dropped()
+        public void Warehouse_name_and_type_are_edited_the_list_shows_them_and_the_cache_is_dropped()
         {
             Ui(() =>
             {
@@ -41,7 +41,7 @@ namespace obladex.Tests
         }
 
         [Fact]
-        public void X1_waybill_template_text_and_line_are_added_moved_saved_and_reloaded()
+        public void Waybill_template_text_and_line_are_added_moved_saved_and_reloaded()
         {
             Keep("SF", () => Ui(() =>
             {
@@ -71,7 +71,7 @@ namespace obladex.Tests
         }
 
         [Fact]
-        public void X2_restore_default_brings_back_the_service_template()
+        public void Restore_default_brings_back_the_service_template()
         {
             string[] shown = null;
             Ui(() =>
@@ -96,7 +96,7 @@ namespace obladex.Tests
         }
 
         [Fact]
-        public void X3_edit_saves_the_ship_type_and_closing_saves_the_template()
+        public void Edit_saves_the_ship_type_and_closing_saves_the_template()
         {
             Keep("YTO", () => Ui(() =>
             {
@@ -113,7 +113,7 @@ namespace obladex.Tests
         }
 
         [Fact]
-        public void Y1_staff_column_titles_visibility_and_width_are_saved_and_shown_again()
+        public void Staff_column_titles_visibility_and_width_are_saved_and_shown_again()
         {
             string[] again = null;
             Ui(() =>

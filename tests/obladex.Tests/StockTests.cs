@@ -2,14 +2,14 @@ using SCM.Model.Bus;
 
 namespace obladex.Tests
 {
-    /// <summary>Jobs U1–U5 (领料单) and T1–T5 (调拔单): 业务处理 → 生产物料领用 / 库存调拔单 from the shell, against the stand-in service.</summary>
+    /// <summary>业务处理 → 生产物料领用 / 库存调拔单 from the shell, against the stand-in service.</summary>
     [Collection("service")]
     public class StockTests : TestUi
     {
         public StockTests(ServiceFixture service) { }
 
         [Fact]
-        public void U1_a_closed_slip_shows_its_warehouse_issuer_lines_and_status()
+        public void A_closed_slip_shows_its_warehouse_issuer_lines_and_status()
         {
             Ui(() =>
             {
@@ -21,7 +21,7 @@ namespace obladex.Tests
         }
 
         [Fact]
-        public void U2_a_slip_gets_a_new_line_and_a_new_quantity_and_needs_an_issuer()
+        public void A_slip_gets_a_new_line_and_a_new_quantity_and_needs_an_issuer()
         {
             Ui(() =>
             {
@@ -41,7 +41,7 @@ namespace obladex.Tests
         }
 
         [Fact]
-        public void U3_issuing_a_slip_out_of_stock_sets_it_waiting_for_the_return()
+        public void Issuing_a_slip_out_of_stock_sets_it_waiting_for_the_return()
         {
             Ui(() =>
             {
@@ -57,7 +57,7 @@ namespace obladex.Tests
         }
 
         [Fact]
-        public void U4_a_return_above_the_issued_quantity_is_refused_and_the_slip_is_returned_and_closed()
+        public void A_return_above_the_issued_quantity_is_refused_and_the_slip_is_returned_and_closed()
         {
             Ui(() =>
             {
@@ -81,7 +81,7 @@ namespace obladex.Tests
         }
 
         [Fact]
-        public void U5_a_slip_is_voided()
+        public void A_slip_is_voided()
         {
             Ui(() =>
             {
@@ -96,7 +96,7 @@ namespace obladex.Tests
         }
 
         [Fact]
-        public void T1_a_finished_transfer_shows_its_warehouses_lines_and_status()
+        public void A_finished_transfer_shows_its_warehouses_lines_and_status()
         {
             Ui(() =>
             {
@@ -108,7 +108,7 @@ namespace obladex.Tests
         }
 
         [Fact]
-        public void T2_a_transfer_loses_a_line_gains_one_changes_a_quantity_and_needs_a_manager()
+        public void A_transfer_loses_a_line_gains_one_changes_a_quantity_and_needs_a_manager()
         {
             Ui(() =>
             {
@@ -131,7 +131,7 @@ namespace obladex.Tests
         }
 
         [Fact]
-        public void T3_a_transfer_ships_out_only_when_the_note_dialog_says_OK()
+        public void A_transfer_ships_out_only_when_the_note_dialog_says_OK()
         {
             Ui(() =>
             {
@@ -159,7 +159,7 @@ namespace obladex.Tests
         }
 
         [Fact]
-        public void T4_a_transfer_is_received_in_part_and_then_in_full()
+        public void A_transfer_is_received_in_part_and_then_in_full()
         {
             Ui(() =>
             {
@@ -183,7 +183,7 @@ namespace obladex.Tests
         }
 
         [Fact]
-        public void T5_a_transfer_is_voided()
+        public void A_transfer_is_voided()
         {
             Ui(() =>
             {
