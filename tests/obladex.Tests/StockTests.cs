@@ -49,7 +49,7 @@ namespace obladex.Tests
                 Click(d, "btnOutStock");
                 Until(() => Hint() == "出库成功！" ? d : null);
                 Click(d, "btnBack");
-                var row = Until(() => Row<bus_used_master_model>(Page<FrmBusUsedList>(), m => m.UsedCode == "LY202403090004" && m.UsedStatus == 3));
+                var row = Until(() => Row<bus_used_master_model>(Page<FrmBusUsedList>(), m => m.UsedCode == "LY202403090004" && m.UsedStatus == (int)UsedStatus.WaitReturn));
                 Assert.Equal("余料待退还 admin", row.UsedStatusName + " " + row.OutStockBy);
                 d = Reopen<FrmBusUsedList, FrmBusUsedDetail>("LY202403090004");
                 Assert.Equal("单据状态：余料待退还", F<Label>(d, "lbStatus").Text);
@@ -75,7 +75,7 @@ namespace obladex.Tests
                 Click(d, "btnReturn");
                 Until(() => said.Contains("领用单退还成功！") ? d : null);
                 Click(d, "btnBack");
-                var row = Until(() => Row<bus_used_master_model>(Page<FrmBusUsedList>(), m => m.UsedCode == "LY202403010005" && m.UsedStatus == 4));
+                var row = Until(() => Row<bus_used_master_model>(Page<FrmBusUsedList>(), m => m.UsedCode == "LY202403010005" && m.UsedStatus == (int)UsedStatus.Finash));
                 Assert.Equal("已完结 admin", row.UsedStatusName + " " + row.ReturnBy);
             });
         }
@@ -89,7 +89,7 @@ namespace obladex.Tests
                 Click(d, "btnAbandon");
                 Until(() => Hint() == "作废成功！" ? d : null);
                 Click(d, "btnBack");
-                Assert.Equal("已作废", Until(() => Row<bus_used_master_model>(Page<FrmBusUsedList>(), m => m.UsedCode == "LY202403060002" && m.UsedStatus == 5)).UsedStatusName);
+                Assert.Equal("已作废", Until(() => Row<bus_used_master_model>(Page<FrmBusUsedList>(), m => m.UsedCode == "LY202403060002" && m.UsedStatus == (int)UsedStatus.Abandon)).UsedStatusName);
                 d = Reopen<FrmBusUsedList, FrmBusUsedDetail>("LY202403060002");
                 Assert.Equal("单据状态：已作废", F<Label>(d, "lbStatus").Text);
             });
@@ -150,7 +150,7 @@ namespace obladex.Tests
                 Click(d, "btnOutStock");
                 Until(() => Hint() == "出库成功！" ? d : null);
                 Click(d, "btnBack");
-                var row = Until(() => Row<bus_redeply_master_model>(Page<FrmBusRedeplyList>(), m => m.RedeplyCode == "DB202403090004" && m.Status == 2));
+                var row = Until(() => Row<bus_redeply_master_model>(Page<FrmBusRedeplyList>(), m => m.RedeplyCode == "DB202403090004" && m.Status == (int)RedeplyStatus.WaitingInStock));
                 Assert.Equal("待入库 顺丰速运 SF5550001 admin", string.Join(" ", row.StatusName, row.ShipTypeName, row.ExpressCode, row.OutStockBy));
                 d = Reopen<FrmBusRedeplyList, FrmBusRedeplyDetail>("DB202403090004");
                 Assert.EndsWith("出库 备注内容：随车发出", F<TextBox>(d, "tbOutNote").Text);
@@ -177,7 +177,7 @@ namespace obladex.Tests
                 Click(d, "btnReturn");
                 Until(() => said.Contains("调拔单入库成功！") ? d : null);
                 Click(d, "btnBack");
-                var row = Until(() => Row<bus_redeply_master_model>(Page<FrmBusRedeplyList>(), m => m.RedeplyCode == "DB202403030005" && m.Status == 4));
+                var row = Until(() => Row<bus_redeply_master_model>(Page<FrmBusRedeplyList>(), m => m.RedeplyCode == "DB202403030005" && m.Status == (int)RedeplyStatus.Finish));
                 Assert.Equal("已完成 admin", row.StatusName + " " + row.InStockBy);
             });
         }
