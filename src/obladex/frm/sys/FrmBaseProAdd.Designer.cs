@@ -1257,8 +1257,8 @@ namespace obladex.frm.sys
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "添加商品";
-            this.Load += new System.EventHandler(this.FrmSysStaffAdd_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmSysShopAdd_KeyDown);
+            this.Load += new System.EventHandler(this.FrmBaseProAdd_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmBaseProAdd_KeyDown);
             this.panelType.ResumeLayout(false);
             this.panelType.PerformLayout();
             this.panelStatus.ResumeLayout(false);

@@ -267,7 +267,7 @@ namespace obladex.frm.sys
         /// <summary>
         /// Ctrl+A and Ctrl+C mirror the &amp;A and &amp;C mnemonics on the add and close buttons.
         /// </summary>
-        private void FrmSysShopAdd_KeyDown(object sender, KeyEventArgs e)
+        private void FrmBaseProAdd_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.A && e.Control == true)
             {
@@ -279,7 +279,7 @@ namespace obladex.frm.sys
             }
         }
 
-        private void FrmSysStaffAdd_Load(object sender, EventArgs e)
+        private void FrmBaseProAdd_Load(object sender, EventArgs e)
         {
             // This centres the loading indicator over the form, replacing its designer position.
             this.loading1.Location = new Point(this.Width / 2 - loading1.Width / 2, this.Height / 2 - loading1.Height / 2);

@@ -319,7 +319,7 @@ namespace obladex.frm.sys
         }
         #endregion
 
-        private void FrmSysShopEdit_KeyDown(object sender, KeyEventArgs e)
+        private void FrmBaseProEdit_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.S && e.Control)
                 btn_edit_Click(sender, e);
@@ -327,7 +327,7 @@ namespace obladex.frm.sys
                 btn_cancel_Click(sender, e);
         }
 
-        private void FrmSysStaffEdit_Load(object sender, EventArgs e)
+        private void FrmBaseProEdit_Load(object sender, EventArgs e)
         {
            
             this.loading1.Location = new Point(this.Width / 2 - loading1.Width / 2, this.Height / 2 - loading1.Height / 2);
@@ -1927,8 +1927,8 @@ namespace obladex.frm.sys
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "编辑商品";
-            this.Load += new System.EventHandler(this.FrmSysStaffEdit_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmSysShopEdit_KeyDown);
+            this.Load += new System.EventHandler(this.FrmBaseProEdit_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmBaseProEdit_KeyDown);
             this.panelType.ResumeLayout(false);
             this.panelType.PerformLayout();
             this.panelStatus.ResumeLayout(false);

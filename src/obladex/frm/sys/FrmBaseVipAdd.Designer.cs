@@ -736,8 +736,8 @@ namespace obladex.frm.sys
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "添加会员";
-            this.Load += new System.EventHandler(this.FrmSysStaffAdd_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmSysShopAdd_KeyDown);
+            this.Load += new System.EventHandler(this.FrmBaseVipAdd_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmBaseVipAdd_KeyDown);
             this.panelPriceType.ResumeLayout(false);
             this.panelPriceType.PerformLayout();
             this.control_collect.ResumeLayout(false);

@@ -196,7 +196,7 @@ namespace obladex.frm.sys
             }
         }
 
-        private void FrmSysShopAdd_KeyDown(object sender, KeyEventArgs e)
+        private void FrmBaseVipAdd_KeyDown(object sender, KeyEventArgs e)
         {
             if ((e.KeyCode == Keys.A) && (e.Control))
             {
@@ -212,7 +212,7 @@ namespace obladex.frm.sys
 
 
 
-        private void FrmSysStaffAdd_Load(object sender, EventArgs e)
+        private void FrmBaseVipAdd_Load(object sender, EventArgs e)
         {
             // Centres the indicator with integer division. For a width of 575, X = 287 - 85 = 202,
             // with loading1 171 wide.

@@ -266,7 +266,7 @@ model.VipZip=tbZip.Text;
         /// <summary>
         /// Ctrl+S runs save and Ctrl+C closes the dialog.
         /// </summary>
-        private void FrmSysShopEdit_KeyDown(object sender, KeyEventArgs e)
+        private void FrmBaseVipEdit_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.S && e.Control)
             {
@@ -283,7 +283,7 @@ model.VipZip=tbZip.Text;
         /// tbVipBriefName.Y = 43 − 70 = −27. That puts uc_vipcate at Y 16, beside the category
         /// label at 20, and uc_district at 320 − 27 = 293, beside the region label at 294.
         /// </summary>
-        private void FrmSysStaffEdit_Load(object sender, EventArgs e)
+        private void FrmBaseVipEdit_Load(object sender, EventArgs e)
         {
             loading1.Location = new Point(this.Width / 2 - this.loading1.Width / 2,
                  this.Height / 2 - this.loading1.Height / 2);
@@ -1275,8 +1275,8 @@ tbZip.Text=model.VipZip;
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "编辑会员";
-            this.Load += new System.EventHandler(this.FrmSysStaffEdit_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmSysShopEdit_KeyDown);
+            this.Load += new System.EventHandler(this.FrmBaseVipEdit_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmBaseVipEdit_KeyDown);
             this.control_collect.ResumeLayout(false);
             this.setting.ResumeLayout(false);
             this.setting.PerformLayout();

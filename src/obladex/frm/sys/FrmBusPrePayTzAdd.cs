@@ -99,7 +99,7 @@ namespace obladex.frm.sys
                 frm.LoadLoading(false);
             }
         }
-        private void FrmSysShop_KeyDown(object sender, KeyEventArgs e)
+        private void FrmBusPrePayTzAdd_KeyDown(object sender, KeyEventArgs e)
         {
             // KeyPreview is not set, so this only sees keys that the form itself receives.
             if (e.KeyCode == Keys.S)
@@ -127,7 +127,7 @@ namespace obladex.frm.sys
         {
             close_frm();
         }
-        private void FrmBusPoAdd_Load(object sender, EventArgs e)
+        private void FrmBusPrePayTzAdd_Load(object sender, EventArgs e)
         {
             try
             {
@@ -626,8 +626,8 @@ namespace obladex.frm.sys
             this.FormBorderStyle = FormBorderStyle.None;
             this.Name = "FrmBusPrePayTzAdd";
             this.Text = "Form1";
-            this.Load += new EventHandler(this.FrmBusPoAdd_Load);
-            this.KeyDown += new KeyEventHandler(this.FrmSysShop_KeyDown);
+            this.Load += new EventHandler(this.FrmBusPrePayTzAdd_Load);
+            this.KeyDown += new KeyEventHandler(this.FrmBusPrePayTzAdd_KeyDown);
             this.panel1.ResumeLayout(false);
             this.panel6.ResumeLayout(false);
             this.panel6.PerformLayout();

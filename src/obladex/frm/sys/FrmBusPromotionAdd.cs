@@ -74,7 +74,7 @@ namespace obladex.frm.sys
         /// <summary>
         /// Ctrl+S saves and Ctrl+B closes, matching the button mnemonics.
         /// </summary>
-        private void FrmSysShop_KeyDown(object sender, KeyEventArgs e)
+        private void FrmBusPromotionAdd_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.S && e.Control)
             {
@@ -979,7 +979,7 @@ namespace obladex.frm.sys
             this.Name = "FrmBusPromotionAdd";
             this.Text = "Form1";
             this.Load += new EventHandler(this.FrmBusPromotionAdd_Load);
-            this.KeyDown += new KeyEventHandler(this.FrmSysShop_KeyDown);
+            this.KeyDown += new KeyEventHandler(this.FrmBusPromotionAdd_KeyDown);
             this.panel1.ResumeLayout(false);
             this.panel6.ResumeLayout(false);
             this.panel6.PerformLayout();

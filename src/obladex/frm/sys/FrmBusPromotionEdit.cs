@@ -212,7 +212,7 @@ namespace obladex.frm.sys
         }
 
 
-        private void FrmSysShop_KeyDown(object sender, KeyEventArgs e)
+        private void FrmBusPromotionEdit_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.A && e.Control)
             {
@@ -1143,7 +1143,7 @@ namespace obladex.frm.sys
             this.Name = "FrmBusPromotionEdit";
             this.Text = "Form1";
             this.Load += new EventHandler(this.FrmBusPromotionEdit_Load);
-            this.KeyDown += new KeyEventHandler(this.FrmSysShop_KeyDown);
+            this.KeyDown += new KeyEventHandler(this.FrmBusPromotionEdit_KeyDown);
             this.panel1.ResumeLayout(false);
             this.panel6.ResumeLayout(false);
             this.panel6.PerformLayout();

@@ -213,7 +213,7 @@ namespace obladex.frm.sys
 
         }
 
-        private void FrmSysShop_KeyDown(object sender, KeyEventArgs e)
+        private void FrmBusSoReturnAdd_KeyDown(object sender, KeyEventArgs e)
         {
             // Ctrl+S runs the same path as the save button.
             if (e.KeyCode == Keys.S && e.Control)

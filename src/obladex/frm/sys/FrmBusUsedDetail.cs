@@ -145,7 +145,7 @@ namespace obladex.frm.sys
             }
         }
 
-        private void FrmSysShop_KeyDown(object sender, KeyEventArgs e)
+        private void FrmBusUsedDetail_KeyDown(object sender, KeyEventArgs e)
         {
             // Ctrl+S saves the same way as the save button.
             if (e.KeyCode == Keys.S && e.Control)

@@ -229,11 +229,11 @@ namespace obladex.frm.sys
             this.FillData();
         }
 
-        private void FrmSysShop_Resize(object sender, EventArgs e)
+        private void FrmSysEmployee_Resize(object sender, EventArgs e)
         {
         }
 
-        private void FrmSysShop_Load(object sender, EventArgs e)
+        private void FrmSysEmployee_Load(object sender, EventArgs e)
         {
             FillData();
         }
@@ -702,9 +702,9 @@ namespace obladex.frm.sys
             this.FormBorderStyle = FormBorderStyle.None;
             this.Name = "FrmSysEmployee";
             this.Text = "Form1";
-            this.Load += new EventHandler(this.FrmSysShop_Load);
+            this.Load += new EventHandler(this.FrmSysEmployee_Load);
             this.KeyDown += new KeyEventHandler(this.FrmSysEmployee_KeyDown);
-            this.Resize += new EventHandler(this.FrmSysShop_Resize);
+            this.Resize += new EventHandler(this.FrmSysEmployee_Resize);
             this.panel3.ResumeLayout(false);
             this.panel4.ResumeLayout(false);
             this.panel4.PerformLayout();

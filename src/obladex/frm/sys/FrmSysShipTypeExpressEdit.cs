@@ -182,7 +182,7 @@ namespace obladex.frm.sys
         /// Only .jpg files are matched, by exact file name against PrintBackgroundPic. The
         /// directory is created first so GetFiles cannot fail on a missing folder.
         /// </summary>
-        private void FrmSysShopEdit_Load(object sender, EventArgs e)
+        private void FrmSysShipTypeExpressEdit_Load(object sender, EventArgs e)
         {
             lb_msg.Text = "";
             string dir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrintTemplate", "Express", "ExpressPic");
@@ -264,7 +264,7 @@ namespace obladex.frm.sys
         /// Ctrl+C goes through btn_close_Click, which closes the form, so FormClosing raises its save
         /// prompt.
         /// </summary>
-        private void FrmSysShopEdit_KeyDown(object sender, KeyEventArgs e)
+        private void FrmSysShipTypeExpressEdit_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.E && e.Control)
             {
@@ -1100,8 +1100,8 @@ namespace obladex.frm.sys
             this.TopMost = true;
             this.KeyPreview = true;
             this.FormClosing += new FormClosingEventHandler(this.FrmSysShipTypeExpressEdit_FormClosing);
-            this.Load += new EventHandler(this.FrmSysShopEdit_Load);
-            this.KeyDown += new KeyEventHandler(this.FrmSysShopEdit_KeyDown);
+            this.Load += new EventHandler(this.FrmSysShipTypeExpressEdit_Load);
+            this.KeyDown += new KeyEventHandler(this.FrmSysShipTypeExpressEdit_KeyDown);
             this.KeyUp += new KeyEventHandler(this.FrmSysShipTypeExpressEdit_KeyUp);
             this.toolMenuPens.ResumeLayout(false);
             this.toolMenuPens.PerformLayout();

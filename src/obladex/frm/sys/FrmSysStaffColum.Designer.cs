@@ -256,8 +256,8 @@ namespace obladex.frm.sys {
 			this.ShowIcon = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 			this.Text = "部门管理";
-			this.Load += new System.EventHandler(this.FrmSysColum_Load);
-			this.Paint += new System.Windows.Forms.PaintEventHandler(this.FrmSysColum_Paint);
+			this.Load += new System.EventHandler(this.FrmSysStaffColum_Load);
+			this.Paint += new System.Windows.Forms.PaintEventHandler(this.FrmSysStaffColum_Paint);
 			this.panel1.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.dg_main)).EndInit();
 			this.panel3.ResumeLayout(false);

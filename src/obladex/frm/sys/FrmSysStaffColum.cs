@@ -86,7 +86,7 @@ namespace obladex.frm.sys
             this.Dispose();
         }
 
-        private void FrmSysColum_Paint(object sender, PaintEventArgs e)
+        private void FrmSysStaffColum_Paint(object sender, PaintEventArgs e)
         {
             Graphics g = e.Graphics;
             // One pixel is taken off the width and height because DrawRectangle also paints the
@@ -96,7 +96,7 @@ namespace obladex.frm.sys
             g.DrawRectangle(Pens.RoyalBlue, r);
         }
 
-        private void FrmSysColum_Load(object sender, EventArgs e)
+        private void FrmSysStaffColum_Load(object sender, EventArgs e)
         {
             BindAlign();
             // FillData is async void and returns at its first await, so the combos are set up here

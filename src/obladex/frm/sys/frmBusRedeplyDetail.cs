@@ -149,7 +149,7 @@ namespace obladex.frm.sys
 
 
         //保存快捷键、
-        private void FrmSysShop_KeyDown(object sender, KeyEventArgs e)
+        private void FrmBusRedeplyDetail_KeyDown(object sender, KeyEventArgs e)
         {
             //保存数据
             if (e.KeyCode == Keys.S && e.Control == true)
