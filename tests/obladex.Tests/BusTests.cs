@@ -114,6 +114,21 @@ namespace obladex.Tests
             });
         }
 
+        [Fact]
+        public void A_returned_line_is_priced_at_the_customers_price_type_less_the_products_discount()
+        {
+            Ui(() =>
+            {
+                Form list = Shell<Form>(null, "btnSoReturn");
+                Click(list, "btn_add");
+                var add = Page<FrmBusSoReturnAdd>();
+                Until(() => F<TextBox>(add, "tbOrderCode").Text.StartsWith("XSTH") ? add : null);
+                Pick<FrmVipSearch>(add, "linkSelCuss_LinkClicked", "杭州悦家商贸有限公司");
+                Pick<FrmProSearch>(add, "linkadd_LinkClicked", "每日坚果礼盒750g");
+                Assert.Equal(103.55m, Until(() => Row<bus_so_item_model>(add, i => true)).SellPrice);
+            });
+        }
+
         /// <summary>Opens the item's quantity cell with Space through the page's own key handler, types the text and leaves the cell.</summary>
         private static void Quantity(Form add, string sku, string text)
         {

@@ -200,27 +200,27 @@ namespace obladex.util
 
             if (price_type == ((int)PriceType.PriceOnline))
             {
-                so_item_model.SellPrice = model.OnlinePrice * (decimal)(model.OnlinePriceDiscount / 100);
+                so_item_model.SellPrice = model.OnlinePrice * model.OnlinePriceDiscount / 100;
                 so_item_model.SellDiscount = (decimal)model.OnlinePriceDiscount;
             }
             else if (price_type == ((int)PriceType.PricePo))
             {
-                so_item_model.SellPrice = model.PoPrice * (decimal)(model.PoPriceDiscount / 100);
+                so_item_model.SellPrice = model.PoPrice * model.PoPriceDiscount / 100;
                 so_item_model.SellDiscount = (decimal)model.PoPriceDiscount;
             }
             else if (price_type == ((int)PriceType.PriceSo))
             {
-                so_item_model.SellPrice = model.SoPrice * (decimal)(model.SoPriceDiscount / 100);
+                so_item_model.SellPrice = model.SoPrice * model.SoPriceDiscount / 100;
                 so_item_model.SellDiscount = (decimal)model.SoPriceDiscount;
             }
             else if (price_type == ((int)PriceType.PriceWhole))
             {
-                so_item_model.SellPrice = model.WholePrice * (decimal)(model.WholePriceDiscount / 100);
+                so_item_model.SellPrice = model.WholePrice * model.WholePriceDiscount / 100;
                 so_item_model.SellDiscount = (decimal)model.WholePriceDiscount;
             }
             else
             {
-                so_item_model.SellPrice = model.SoPrice * (decimal)(model.SoPriceDiscount / 100);
+                so_item_model.SellPrice = model.SoPrice * model.SoPriceDiscount / 100;
                 so_item_model.SellDiscount = (decimal)model.SoPriceDiscount;
             }
 
