@@ -150,6 +150,38 @@ namespace obladex.Tests
             }, () => Post("base_vip_list", "WinAdd", new base_vip_model { VipName = "王强" + n, VipCateSysNo = 2, VipPhone = "13816520002", VipPriceType = 1, VipPayType = 1, VipDistrict = "310000-310100-310114" }));
         }
 
+        [Fact]
+        public void Customer_add_and_edit_show_the_failure_when_the_service_cannot_be_reached()
+        {
+            string domain = Const.data_domain, shown = null;
+            Func<Form, bool> failed = f =>
+            {
+                Const.data_domain = "http://127.0.0.1:" + ServiceFixture.FreePort();
+                Click(f, "btn_save");
+                shown += Until(() => F<Label>(f, "lb_msg").Text is string t && t.Contains("失败") ? t.Substring(0, 5) : null);
+                Const.data_domain = domain;
+                return Click(f, "btnClose");
+            };
+            try
+            {
+                OnPage("btnCussList", page =>
+                {
+                    Select(page, Until(() => Row<base_vip_model>(page, v => v.SysNo == 1)));
+                    Step<FrmBaseVipEdit>(f => Until(() => Text(f, "tbVipName")) != null && failed(f));
+                    Click(page, "btnEdit");
+                    Step<FrmBaseVipAdd>(f =>
+                    {
+                        Set(f, "tbVipName", "断网客户");
+                        F<RadioButton>(f, "SoPrice").Checked = F<RadioButton>(f, "Cash").Checked = true;
+                        return failed(f);
+                    });
+                    Click(page, "btnAdd");
+                    Assert.Equal("修改失败：添加失败：", shown);
+                });
+            }
+            finally { Const.data_domain = domain; }
+        }
+
         /// <summary>Opens 基本资料 → the list page in the shell (after prepare) and runs the body on it; the pictures it saved in the program's folders are removed after.</summary>
         private void OnPage(string button, Action<Form> body, Action prepare = null)
         {

@@ -187,8 +187,9 @@ namespace obladex.frm.sys
             }
             catch (Exception ex)
             {
-                // Failures here are only logged and no message is shown.
                 LoggerUtil.GetExceptionLogger().Error("新增会员失败：" +ex.Message);
+                this.lb_msg.Text = "添加失败：" + ex.Message;
+                this.lb_msg.ForeColor = System.Drawing.Color.Red;
             }
             finally
             {

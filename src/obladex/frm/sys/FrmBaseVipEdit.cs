@@ -225,7 +225,7 @@ model.VipZip=tbZip.Text;
 
         /// <summary>
         /// Success is judged only by the response message containing "成功". On success the dialog
-        /// closes with DialogResult.OK. Exceptions are only logged, with nothing shown to the user.
+        /// closes with DialogResult.OK. Exceptions are logged and shown in lb_msg.
         /// </summary>
         private async void EditModelSync(base_vip_model model)
         {
@@ -256,6 +256,8 @@ model.VipZip=tbZip.Text;
             catch (Exception ex)
             {
                 LoggerUtil.GetExceptionLogger().Error("修改失败：" + ex.Message);
+                lb_msg.Text = "修改失败：" + ex.Message;
+                lb_msg.ForeColor = Color.Red;
             }
             finally
             {
@@ -1276,6 +1278,7 @@ tbZip.Text=model.VipZip;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "编辑会员";
             this.Load += new System.EventHandler(this.FrmBaseVipEdit_Load);
+            this.KeyPreview = true;
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmBaseVipEdit_KeyDown);
             this.control_collect.ResumeLayout(false);
             this.setting.ResumeLayout(false);
