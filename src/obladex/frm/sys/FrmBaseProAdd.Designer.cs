@@ -1258,6 +1258,7 @@ namespace obladex.frm.sys
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "添加商品";
             this.Load += new System.EventHandler(this.FrmBaseProAdd_Load);
+            this.KeyPreview = true;
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmBaseProAdd_KeyDown);
             this.panelType.ResumeLayout(false);
             this.panelType.PerformLayout();

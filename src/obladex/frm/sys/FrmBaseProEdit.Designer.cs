@@ -1928,6 +1928,7 @@ namespace obladex.frm.sys
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "编辑商品";
             this.Load += new System.EventHandler(this.FrmBaseProEdit_Load);
+            this.KeyPreview = true;
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmBaseProEdit_KeyDown);
             this.panelType.ResumeLayout(false);
             this.panelType.PerformLayout();

@@ -737,6 +737,7 @@ namespace obladex.frm.sys
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "添加会员";
             this.Load += new System.EventHandler(this.FrmBaseVipAdd_Load);
+            this.KeyPreview = true;
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmBaseVipAdd_KeyDown);
             this.panelPriceType.ResumeLayout(false);
             this.panelPriceType.PerformLayout();

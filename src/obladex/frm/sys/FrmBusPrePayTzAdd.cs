@@ -101,7 +101,6 @@ namespace obladex.frm.sys
         }
         private void FrmBusPrePayTzAdd_KeyDown(object sender, KeyEventArgs e)
         {
-            // KeyPreview is not set, so this only sees keys that the form itself receives.
             if (e.KeyCode == Keys.S)
             {
                 if (e.Control)
@@ -627,6 +626,7 @@ namespace obladex.frm.sys
             this.Name = "FrmBusPrePayTzAdd";
             this.Text = "Form1";
             this.Load += new EventHandler(this.FrmBusPrePayTzAdd_Load);
+            this.KeyPreview = true;
             this.KeyDown += new KeyEventHandler(this.FrmBusPrePayTzAdd_KeyDown);
             this.panel1.ResumeLayout(false);
             this.panel6.ResumeLayout(false);

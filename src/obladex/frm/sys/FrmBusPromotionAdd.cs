@@ -979,6 +979,7 @@ namespace obladex.frm.sys
             this.Name = "FrmBusPromotionAdd";
             this.Text = "Form1";
             this.Load += new EventHandler(this.FrmBusPromotionAdd_Load);
+            this.KeyPreview = true;
             this.KeyDown += new KeyEventHandler(this.FrmBusPromotionAdd_KeyDown);
             this.panel1.ResumeLayout(false);
             this.panel6.ResumeLayout(false);

@@ -1220,6 +1220,7 @@ namespace obladex.frm.sys
             this.Name = "FrmBusSoReturnAdd";
             this.Text = "Form1";
             this.Load += new System.EventHandler(this.FrmBusSoReturnAdd_Load);
+            this.KeyPreview = true;
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmBusSoReturnAdd_KeyDown);
             this.panel1.ResumeLayout(false);
             this.panel6.ResumeLayout(false);

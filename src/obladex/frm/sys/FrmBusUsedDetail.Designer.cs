@@ -789,6 +789,7 @@ namespace obladex.frm.sys
             this.Name = "FrmBusUsedDetail";
             this.Text = "Form1";
             this.Load += new System.EventHandler(this.FrmBusUsedDetail_Load);
+            this.KeyPreview = true;
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmBusUsedDetail_KeyDown);
             this.panel1.ResumeLayout(false);
             this.panel6.ResumeLayout(false);

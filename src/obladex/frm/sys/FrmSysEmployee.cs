@@ -703,6 +703,7 @@ namespace obladex.frm.sys
             this.Name = "FrmSysEmployee";
             this.Text = "Form1";
             this.Load += new EventHandler(this.FrmSysEmployee_Load);
+            this.KeyPreview = true;
             this.KeyDown += new KeyEventHandler(this.FrmSysEmployee_KeyDown);
             this.Resize += new EventHandler(this.FrmSysEmployee_Resize);
             this.panel3.ResumeLayout(false);

@@ -194,6 +194,7 @@ namespace obladex.frm.sys
             Text = "添加员工";
             TopMost = true;
             Load += FrmSysEmployeeAdd_Load;
+            KeyPreview = true;
             KeyDown += FrmSysEmployeeAdd_KeyDown;
             ResumeLayout(false);
             PerformLayout();

@@ -573,6 +573,7 @@ namespace obladex.frm.sys
             this.Text = "修改员工";
             base.TopMost = true;
             base.Load += new EventHandler(this.FrmSysEmployeeEdit_Load);
+            base.KeyPreview = true;
             base.KeyDown += new KeyEventHandler(this.FrmSysEmployeeEdit_KeyDown);
             ((ISupportInitialize) this.dg_main).EndInit();
             base.ResumeLayout(false);

@@ -109,6 +109,7 @@ namespace obladex.frm.sys
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "用户授权";
             this.Load += new System.EventHandler(this.FrmSysPrivilege_Load);
+            this.KeyPreview = true;
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmSysPrivilege_KeyDown);
             this.ResumeLayout(false);
 

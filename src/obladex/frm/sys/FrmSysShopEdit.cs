@@ -764,6 +764,7 @@ namespace obladex.frm.sys
             this.Text = "修改仓库";
             this.TopMost = true;
             this.Load += new EventHandler(this.FrmSysShopEdit_Load);
+            this.KeyPreview = true;
             this.KeyDown += new KeyEventHandler(this.FrmSysShopEdit_KeyDown);
             this.ResumeLayout(false);
             this.PerformLayout();

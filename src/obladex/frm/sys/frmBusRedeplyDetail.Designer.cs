@@ -814,6 +814,7 @@ namespace obladex.frm.sys
             this.Name = "FrmBusRedeplyDetail";
             this.Text = "Form1";
             this.Load += new System.EventHandler(this.FrmBusRedeplyDetail_Load);
+            this.KeyPreview = true;
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmBusRedeplyDetail_KeyDown);
             this.panel1.ResumeLayout(false);
             this.panel2.ResumeLayout(false);
