@@ -80,9 +80,9 @@ namespace obladex.Tests
         }
 
         [Fact]
-        public void Privileges_ticked_are_stored_and_an_administrator_is_refused()
+        public void Privilege_groups_partly_granted_are_not_ticked_privileges_ticked_are_stored_and_an_administrator_is_refused()
         {
-            string[] ticked = null;
+            string[] ticked = null, clerk = null;
             Ui(() =>
             {
                 string code = NewOperator("e5");
@@ -90,6 +90,15 @@ namespace obladex.Tests
                 Select(page, Until(() => Row(page, "admin")));
                 Click(page, "btnSetPri");
                 Assert.Equal("要设置的帐号为管理员帐号，管理员有全部权限！", said.Single());
+                Select(page, Row(page, "clerk"));
+                Step<FrmSysPrivilege>(f =>
+                {
+                    TreeNode[] nodes = Nodes(f);
+                    clerk = nodes.Where(n => n.Nodes.Count > 0 && (n.Checked || n.ForeColor == System.Drawing.Color.Blue)).Select(n => (n.Checked ? "✓" : "") + n.Text).ToArray();
+                    if (nodes.Length > 0) Click(f, "btn_close");
+                    return nodes.Length > 0;
+                });
+                Click(page, "btnSetPri");
                 Select(page, Row(page, code));
                 Step<FrmSysPrivilege>(f =>
                 {
@@ -112,6 +121,7 @@ namespace obladex.Tests
                 });
                 Click(page, "btnSetPri");
             });
+            Assert.Equal(new[] { "权限管理", "基础资料", "商品管理", "✓客户管理", "业务管理", "销售管理", "库存管理" }, clerk);
             Assert.Equal(new[] { "客户列表", "新增客户", "调拨单" }, ticked);
         }
 

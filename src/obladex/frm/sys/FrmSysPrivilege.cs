@@ -200,7 +200,6 @@ namespace obladex.frm.sys
                                                 {
                                                     node_privilege.Tag = "true";
                                                     node_privilege.Checked = true;
-                                                    this.UpdateParents(node_privilege);
                                                 }
                                             }
 
@@ -210,6 +209,9 @@ namespace obladex.frm.sys
                                 }
                             }
 
+                            //树建完后再按全部子节点更新父节点状态
+                            FetchNode(system_node);
+                            nodeList.ForEach(this.UpdateParents);
                             tr_main.Nodes.Add(system_node);
                         }
                     }
