@@ -80,7 +80,7 @@ namespace obladex.Tests
         }
 
         [Fact]
-        public void Privilege_groups_partly_granted_are_not_ticked_privileges_ticked_are_stored_and_an_administrator_is_refused()
+        public void Privilege_groups_partly_granted_are_not_ticked_privileges_ticked_with_the_keyboard_are_stored_and_an_administrator_is_refused()
         {
             string[] ticked = null, clerk = null;
             Ui(() =>
@@ -105,8 +105,8 @@ namespace obladex.Tests
                     TreeNode[] nodes = Nodes(f);
                     foreach (TreeNode n in nodes.Where(n => n.Text == "客户管理" || n.Text == "调拨单"))
                     {
-                        n.Checked = true;
-                        typeof(TreeView).GetMethod("OnAfterCheck", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(n.TreeView, new object[] { new TreeViewEventArgs(n, TreeViewAction.ByMouse) });
+                        n.TreeView.SelectedNode = n;
+                        typeof(TreeView).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(n.TreeView, new object[] { new KeyEventArgs(Keys.Space) });
                     }
                     if (nodes.Length > 0) { Click(f, "btn_auth"); Until(() => said.Contains("操作成功！") ? f : null); Click(f, "btn_close"); }
                     return nodes.Length > 0;

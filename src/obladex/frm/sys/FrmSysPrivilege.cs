@@ -238,7 +238,7 @@ namespace obladex.frm.sys
 
         private void tr_main_AfterCheck(object sender, TreeViewEventArgs e)
         {
-            if (e.Action == TreeViewAction.ByMouse)
+            if (e.Action != TreeViewAction.Unknown)
             {
                 e.Node.ForeColor = System.Drawing.Color.Black;
                 if (e.Node.Checked)
