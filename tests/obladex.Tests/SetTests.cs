@@ -41,11 +41,12 @@ namespace obladex.Tests
         }
 
         [Fact]
-        public void Waybill_template_text_and_line_are_added_moved_saved_and_reloaded()
+        public void Waybill_template_text_line_and_picture_are_added_moved_saved_and_reloaded()
         {
             Keep("SF", () => Ui(() =>
             {
                 FrmSysShipType page = OpenShipType("SF");
+                new System.Drawing.Bitmap(30, 20).Save(picture = Path.Combine(Path.GetTempPath(), "waybill-test.png"));
                 int before = 0;
                 Control[] reopened = null;
                 Step<FrmSysShipTypeExpressEdit>(f =>
@@ -53,6 +54,7 @@ namespace obladex.Tests
                     before = Canvas(f).Controls.Count;
                     F<ToolStripMenuItem>(f, "menuItemText").PerformClick();
                     F<ToolStripMenuItem>(f, "btn_add_l_line").PerformClick();
+                    F<ToolStripMenuItem>(f, "menuItemBgImage").PerformClick();
                     Canvas(f).Controls.OfType<TextBoxExt>().Single(t => t.Text == "寄件人：").Text = "寄件人&\"电话\"：";
                     foreach (Keys k in new[] { Keys.A, Keys.Right, Keys.Right, Keys.Down }) KeyUp(f, Keys.Control | k);
                     F<ToolStripButton>(f, "btn_save").PerformClick();
@@ -62,9 +64,10 @@ namespace obladex.Tests
                 Step<FrmSysShipTypeExpressEdit>(f => { reopened = Canvas(f).Controls.Cast<Control>().ToArray(); Click(f, "skinButton1"); });
                 Click(page, "btnEdit");
                 Assert.Equal("保存快递打印模板成功！", said[0]);
-                Assert.Equal(before + 2, reopened.Length);
+                Assert.Equal(before + 3, reopened.Length);
                 Assert.Equal(new System.Drawing.Point(2, 1), reopened.OfType<TextBoxExt>().Single(t => t.Text == "新增文本内容").Location);
                 Assert.Contains(reopened.OfType<LabelExt>(), l => l.Location == new System.Drawing.Point(2, 1) && l.Size == new System.Drawing.Size(400, 5));
+                Assert.Equal(new System.Drawing.Rectangle(2, 1, 30, 20), reopened.OfType<PictureBox>().Single().Bounds);
                 Assert.Equal(new System.Drawing.Point(22, 16), reopened.OfType<TextBoxExt>().Single(t => t.Text == "顺丰速运").Location);
                 Assert.Equal(new System.Drawing.Point(22, 71), reopened.OfType<TextBoxExt>().Single(t => t.Text == "寄件人&\"电话\"：").Location);
             }));

@@ -55,6 +55,7 @@ namespace obladex.frm.sys
         private ToolStripMenuItem menuItemColor;
         private ToolStripMenuItem menuItemLineH;
         private ToolStripMenuItem menuItemLineV;
+        private ToolStripMenuItem menuItemBgImage;
         private ToolStripDropDownButton toolStripDropDownButton1;
         private ToolStripMenuItem 收件人ToolStripMenuItem;
         private ToolStripMenuItem 收件人电话ToolStripMenuItem;
@@ -386,6 +387,7 @@ namespace obladex.frm.sys
             {
                 PictureBox pb = new PictureBox();
                 pb.Image = Image.FromFile(file.FileName);
+                pb.Image.Tag = file.FileName;
                 pb.Width = pb.Image.Width;
                 pb.Height = pb.Image.Height;
                 pb.ContextMenuStrip = contextMenuStrip1;
@@ -626,6 +628,7 @@ namespace obladex.frm.sys
             menuItemColor.Visible = !flag;
             menuItemLineH.Visible = flag;
             menuItemLineV.Visible = flag;
+            menuItemBgImage.Visible = flag;
         }
 
         private void btn_color_Click(object sender, EventArgs e)
@@ -758,6 +761,7 @@ namespace obladex.frm.sys
             this.menuItemColor = new ToolStripMenuItem();
             this.menuItemLineH = new ToolStripMenuItem();
             this.menuItemLineV = new ToolStripMenuItem();
+            this.menuItemBgImage = new ToolStripMenuItem();
             this.colorShow = new ColorDialog();
             this.pnlImg = new SkinPanel();
             this.loading1 = new Loading { Location = new Point(360, 296), Visible = false };
@@ -1014,7 +1018,8 @@ namespace obladex.frm.sys
             this.menuItemFont,
             this.menuItemColor,
             this.menuItemLineH,
-            this.menuItemLineV});
+            this.menuItemLineV,
+            this.menuItemBgImage});
             this.contextMenuStrip1.Name = "contextMenuStrip1";
             this.contextMenuStrip1.Size = new Size(142, 136);
             this.contextMenuStrip1.Opening += new CancelEventHandler(this.contextMenuStrip1_Opening);
@@ -1060,6 +1065,13 @@ namespace obladex.frm.sys
             this.menuItemLineV.Size = new Size(141, 22);
             this.menuItemLineV.Text = "添加竖线 |";
             this.menuItemLineV.Click += new EventHandler(this.menuItemLineV_Click);
+            // 
+            // menuItemBgImage
+            // 
+            this.menuItemBgImage.Name = "menuItemBgImage";
+            this.menuItemBgImage.Size = new Size(141, 22);
+            this.menuItemBgImage.Text = "添加图片";
+            this.menuItemBgImage.Click += new EventHandler(this.menuItemBgImage_Click);
             // 
             // pnlImg
             // 

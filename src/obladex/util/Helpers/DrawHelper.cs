@@ -192,6 +192,7 @@ namespace obladex.util.Helpers
                     // Src is treated as a file path. A missing file throws FileNotFoundException.
                     // The Image is never disposed.
                     image.Image = Image.FromFile(src);
+                    image.Image.Tag = src;
 
                     drawItems.Add(image);
                 }
@@ -326,7 +327,7 @@ namespace obladex.util.Helpers
                         "<Item Type=\"Image\" Location=\"{0},{1}\" Src=\"{2}\" />",
                         image.Location.X - origin.X,
                         image.Location.Y - origin.Y,
-                        image.Image.ToString()));
+                        System.Security.SecurityElement.Escape((string)image.Image.Tag)));
                     sb.Append("\r\n");
                 }
                 else if (item is DrawLine)
