@@ -54,6 +54,7 @@ namespace obladex.Tests
                     before = Canvas(f).Controls.Count;
                     F<ToolStripMenuItem>(f, "menuItemText").PerformClick();
                     F<ToolStripMenuItem>(f, "btn_add_l_line").PerformClick();
+                    Assert.NotNull(Canvas(f).Controls.OfType<LabelExt>().Last().ContextMenuStrip);
                     F<ToolStripMenuItem>(f, "menuItemBgImage").PerformClick();
                     Canvas(f).Controls.OfType<TextBoxExt>().Single(t => t.Text == "寄件人：").Text = "寄件人&\"电话\"：";
                     foreach (Keys k in new[] { Keys.A, Keys.Right, Keys.Right, Keys.Down }) KeyUp(f, Keys.Control | k);

@@ -405,6 +405,7 @@ namespace obladex.frm.sys
             label.AutoSize = false;
             label.Location = defaultLocation;
             label.Size = new Size(400, 5);
+            label.ContextMenuStrip = contextMenuStrip1;
             picShipType.Controls.Add(label);
         }
 
@@ -414,6 +415,7 @@ namespace obladex.frm.sys
             label.AutoSize = false;
             label.Location = defaultLocation;
             label.Size = new Size(5, 400);
+            label.ContextMenuStrip = contextMenuStrip1;
             picShipType.Controls.Add(label);
         }
 
