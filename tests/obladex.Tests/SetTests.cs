@@ -57,7 +57,7 @@ namespace obladex.Tests
                     Assert.NotNull(Canvas(f).Controls.OfType<LabelExt>().Last().ContextMenuStrip);
                     F<ToolStripMenuItem>(f, "menuItemBgImage").PerformClick();
                     Canvas(f).Controls.OfType<TextBoxExt>().Single(t => t.Text == "寄件人：").Text = "寄件人&\"电话\"：";
-                    foreach (Keys k in new[] { Keys.A, Keys.Right, Keys.Right, Keys.Down }) KeyUp(f, Keys.Control | k);
+                    foreach (Keys k in new[] { Keys.A, Keys.A, Keys.Right, Keys.Right, Keys.Down }) KeyUp(f, Keys.Control | k);
                     F<ToolStripButton>(f, "btn_save").PerformClick();
                     Click(f, "skinButton1");
                 });

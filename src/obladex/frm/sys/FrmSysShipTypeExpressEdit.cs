@@ -570,7 +570,7 @@ namespace obladex.frm.sys
 
         /// <summary>
         /// Handled on key-up, so each release moves the selection by unit pixels with no
-        /// auto-repeat. Nothing is ever removed from selecteds.
+        /// auto-repeat. Ctrl+A replaces the selection with every item.
         /// </summary>
         private void FrmSysShipTypeExpressEdit_KeyUp(object sender, KeyEventArgs e)
         {
@@ -579,6 +579,7 @@ namespace obladex.frm.sys
                 if (e.KeyCode == Keys.A)
                 {
                     //遍历选择全部
+                    selecteds.Clear();
                     foreach (Control c in picShipType.Controls)
                     {
                         selecteds.Add(c);
