@@ -13,7 +13,7 @@ namespace obladex.Tests
         public SetTests(ServiceFixture service) { this.service = service; }
 
         [Fact]
-        public void Warehouse_name_and_type_are_edited_the_list_shows_them_and_the_cache_is_dropped()
+        public void Warehouse_name_and_type_are_edited_the_list_shows_them_only_once_saved_and_the_cache_is_dropped()
         {
             Ui(() =>
             {
@@ -21,13 +21,16 @@ namespace obladex.Tests
                 wms_warehouse_model seeded = JsonUtil.Deserialize<wms_warehouse_model>(JsonUtil.ObjToJsonString(Until(() => Row<wms_warehouse_model>(page, m => m.WarehouseCode == "S01"))));
                 Assert.Contains(wms_warehouseBll.GetInstance().GetAllWarehouse(), m => m.WarehouseName == "南京西路门店");
                 Select(page, Row<wms_warehouse_model>(page, m => m.WarehouseCode == "S01"));
-                Step<FrmSysShopEdit>(f => { F<TextBox>(f, "tbWarehouseName").Text = ""; Click(f, "btn_edit");
+                string refused = null, kept = null;
+                Step<FrmSysShopEdit>(f => { F<TextBox>(f, "tbWarehouseName").Text = ""; Click(f, "btn_edit"); F<TextBox>(f, "tbWarehouseName").Text = " "; Click(f, "btn_edit");
+                    refused = Until(() => F<Label>(f, "lb_msg").Text == "" ? null : F<Label>(f, "lb_msg").Text); kept = Row<wms_warehouse_model>(page, m => m.WarehouseCode == "S01").WarehouseName;
                     F<TextBox>(f, "tbWarehouseName").Text = "南京西路仓"; F<RadioButton>(f, "skHouseType1").Checked = true; Click(f, "btn_edit"); });
                 object shown = F<DataGridView>(page, "dg_main").DataSource;
                 try
                 {
                     Click(page, "btnEdit");
                     Assert.Equal(new[] { "仓库编码和仓库名字不能为空！", "修改成功！" }, said);
+                    Assert.Equal(new[] { "修改失败：仓库名称不能为空！", "南京西路门店" }, new[] { refused, kept });
                     Until(() => F<DataGridView>(page, "dg_main").DataSource != shown ? page : null);
                     Assert.Equal("仓库", Row<wms_warehouse_model>(page, m => m.WarehouseCode == "S01" && m.WarehouseName == "南京西路仓").HouseTypeName);
                     Assert.Contains(wms_warehouseBll.GetInstance().GetAllWarehouse(), m => m.WarehouseName == "南京西路仓");

@@ -147,9 +147,9 @@ namespace obladex.frm.sys
                     CommonOperation.GetInstance().OpenOperOk("仓库编码和仓库名字不能为空！", FrmInfoType.操作窗口);
                     return;
                 }
-                // Same instance as _model, so the caller's record holds these edits even if the
-                // server rejects them.
-                wms_warehouse_model model = _model;
+                // A copy of _model, so the caller's record keeps its values if the server rejects
+                // these edits; on success the list reloads.
+                wms_warehouse_model model = JsonUtil.Deserialize<wms_warehouse_model>(JsonUtil.ObjToJsonString(_model));
                 model.Address = tbAddress.Text;//地点
                 model.WarehouseCode = tbWarehouseCode.Text;
                 model.WarehouseName = tbWarehouseName.Text;
