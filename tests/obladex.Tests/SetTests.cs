@@ -137,6 +137,8 @@ namespace obladex.Tests
                     dg.CurrentCell = Setting(dg, "StaffAddr").Cells["column_visible"];
                     ComboBox show = F<ComboBox>(f, "cmb_Show");
                     show.SelectedIndex = show.FindStringExact("隐藏");
+                    dg.CurrentCell = Setting(dg, "StaffPhone").Cells["column_display_name"];
+                    Assert.False(show.Visible);
                     Assert.False(Type(dg, Setting(dg, "StaffPhone").Cells["column_size"], "宽"));
                     Assert.True(Type(dg, dg.CurrentCell, "150"));
                     Click(f, "btnEdit");

@@ -276,6 +276,9 @@ namespace obladex.frm.sys
         {
             try
             {
+                cmb_Align.Visible = false;
+                cmb_Show.Visible = false;
+                cmb_Search.Visible = false;
                 if (dg_main.Rows.Count > 0 && dg_main.Columns.Count > 0)
                 {
                     #region 显示隐藏控件
