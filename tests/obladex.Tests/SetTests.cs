@@ -13,7 +13,7 @@ namespace obladex.Tests
         public SetTests(ServiceFixture service) { this.service = service; }
 
         [Fact]
-        public void Warehouse_name_and_type_are_edited_the_list_shows_them_and_the_cache_is_dropped()
+        public void Warehouse_name_and_type_are_edited_the_list_shows_them_only_once_saved_and_the_cache_is_dropped()
         {
             Ui(() =>
             {
@@ -21,13 +21,16 @@ namespace obladex.Tests
                 wms_warehouse_model seeded = JsonUtil.Deserialize<wms_warehouse_model>(JsonUtil.ObjToJsonString(Until(() => Row<wms_warehouse_model>(page, m => m.WarehouseCode == "S01"))));
                 Assert.Contains(wms_warehouseBll.GetInstance().GetAllWarehouse(), m => m.WarehouseName == "南京西路门店");
                 Select(page, Row<wms_warehouse_model>(page, m => m.WarehouseCode == "S01"));
-                Step<FrmSysShopEdit>(f => { F<TextBox>(f, "tbWarehouseName").Text = ""; Click(f, "btn_edit");
+                string refused = null, kept = null;
+                Step<FrmSysShopEdit>(f => { F<TextBox>(f, "tbWarehouseName").Text = ""; Click(f, "btn_edit"); F<TextBox>(f, "tbWarehouseName").Text = " "; Click(f, "btn_edit");
+                    refused = Until(() => F<Label>(f, "lb_msg").Text == "" ? null : F<Label>(f, "lb_msg").Text); kept = Row<wms_warehouse_model>(page, m => m.WarehouseCode == "S01").WarehouseName;
                     F<TextBox>(f, "tbWarehouseName").Text = "南京西路仓"; F<RadioButton>(f, "skHouseType1").Checked = true; Click(f, "btn_edit"); });
                 object shown = F<DataGridView>(page, "dg_main").DataSource;
                 try
                 {
                     Click(page, "btnEdit");
                     Assert.Equal(new[] { "仓库编码和仓库名字不能为空！", "修改成功！" }, said);
+                    Assert.Equal(new[] { "修改失败：仓库名称不能为空！", "南京西路门店" }, new[] { refused, kept });
                     Until(() => F<DataGridView>(page, "dg_main").DataSource != shown ? page : null);
                     Assert.Equal("仓库", Row<wms_warehouse_model>(page, m => m.WarehouseCode == "S01" && m.WarehouseName == "南京西路仓").HouseTypeName);
                     Assert.Contains(wms_warehouseBll.GetInstance().GetAllWarehouse(), m => m.WarehouseName == "南京西路仓");
@@ -41,11 +44,12 @@ namespace obladex.Tests
         }
 
         [Fact]
-        public void Waybill_template_text_and_line_are_added_moved_saved_and_reloaded()
+        public void Waybill_template_text_line_and_picture_are_added_moved_saved_and_reloaded()
         {
             Keep("SF", () => Ui(() =>
             {
                 FrmSysShipType page = OpenShipType("SF");
+                new System.Drawing.Bitmap(30, 20).Save(picture = Path.Combine(Path.GetTempPath(), "waybill-test.png"));
                 int before = 0;
                 Control[] reopened = null;
                 Step<FrmSysShipTypeExpressEdit>(f =>
@@ -53,8 +57,10 @@ namespace obladex.Tests
                     before = Canvas(f).Controls.Count;
                     F<ToolStripMenuItem>(f, "menuItemText").PerformClick();
                     F<ToolStripMenuItem>(f, "btn_add_l_line").PerformClick();
+                    Assert.NotNull(Canvas(f).Controls.OfType<LabelExt>().Last().ContextMenuStrip);
+                    F<ToolStripMenuItem>(f, "menuItemBgImage").PerformClick();
                     Canvas(f).Controls.OfType<TextBoxExt>().Single(t => t.Text == "寄件人：").Text = "寄件人&\"电话\"：";
-                    foreach (Keys k in new[] { Keys.A, Keys.Right, Keys.Right, Keys.Down }) KeyUp(f, Keys.Control | k);
+                    foreach (Keys k in new[] { Keys.A, Keys.A, Keys.Right, Keys.Right, Keys.Down }) KeyUp(f, Keys.Control | k);
                     F<ToolStripButton>(f, "btn_save").PerformClick();
                     Click(f, "skinButton1");
                 });
@@ -62,9 +68,10 @@ namespace obladex.Tests
                 Step<FrmSysShipTypeExpressEdit>(f => { reopened = Canvas(f).Controls.Cast<Control>().ToArray(); Click(f, "skinButton1"); });
                 Click(page, "btnEdit");
                 Assert.Equal("保存快递打印模板成功！", said[0]);
-                Assert.Equal(before + 2, reopened.Length);
+                Assert.Equal(before + 3, reopened.Length);
                 Assert.Equal(new System.Drawing.Point(2, 1), reopened.OfType<TextBoxExt>().Single(t => t.Text == "新增文本内容").Location);
                 Assert.Contains(reopened.OfType<LabelExt>(), l => l.Location == new System.Drawing.Point(2, 1) && l.Size == new System.Drawing.Size(400, 5));
+                Assert.Equal(new System.Drawing.Rectangle(2, 1, 30, 20), reopened.OfType<PictureBox>().Single().Bounds);
                 Assert.Equal(new System.Drawing.Point(22, 16), reopened.OfType<TextBoxExt>().Single(t => t.Text == "顺丰速运").Location);
                 Assert.Equal(new System.Drawing.Point(22, 71), reopened.OfType<TextBoxExt>().Single(t => t.Text == "寄件人&\"电话\"：").Location);
             }));
@@ -130,6 +137,8 @@ namespace obladex.Tests
                     dg.CurrentCell = Setting(dg, "StaffAddr").Cells["column_visible"];
                     ComboBox show = F<ComboBox>(f, "cmb_Show");
                     show.SelectedIndex = show.FindStringExact("隐藏");
+                    dg.CurrentCell = Setting(dg, "StaffPhone").Cells["column_display_name"];
+                    Assert.False(show.Visible);
                     Assert.False(Type(dg, Setting(dg, "StaffPhone").Cells["column_size"], "宽"));
                     Assert.True(Type(dg, dg.CurrentCell, "150"));
                     Click(f, "btnEdit");

@@ -55,6 +55,7 @@ namespace obladex.frm.sys
         private ToolStripMenuItem menuItemColor;
         private ToolStripMenuItem menuItemLineH;
         private ToolStripMenuItem menuItemLineV;
+        private ToolStripMenuItem menuItemBgImage;
         private ToolStripDropDownButton toolStripDropDownButton1;
         private ToolStripMenuItem 收件人ToolStripMenuItem;
         private ToolStripMenuItem 收件人电话ToolStripMenuItem;
@@ -386,6 +387,7 @@ namespace obladex.frm.sys
             {
                 PictureBox pb = new PictureBox();
                 pb.Image = Image.FromFile(file.FileName);
+                pb.Image.Tag = file.FileName;
                 pb.Width = pb.Image.Width;
                 pb.Height = pb.Image.Height;
                 pb.ContextMenuStrip = contextMenuStrip1;
@@ -403,6 +405,7 @@ namespace obladex.frm.sys
             label.AutoSize = false;
             label.Location = defaultLocation;
             label.Size = new Size(400, 5);
+            label.ContextMenuStrip = contextMenuStrip1;
             picShipType.Controls.Add(label);
         }
 
@@ -412,6 +415,7 @@ namespace obladex.frm.sys
             label.AutoSize = false;
             label.Location = defaultLocation;
             label.Size = new Size(5, 400);
+            label.ContextMenuStrip = contextMenuStrip1;
             picShipType.Controls.Add(label);
         }
 
@@ -566,7 +570,7 @@ namespace obladex.frm.sys
 
         /// <summary>
         /// Handled on key-up, so each release moves the selection by unit pixels with no
-        /// auto-repeat. Nothing is ever removed from selecteds.
+        /// auto-repeat. Ctrl+A replaces the selection with every item.
         /// </summary>
         private void FrmSysShipTypeExpressEdit_KeyUp(object sender, KeyEventArgs e)
         {
@@ -575,6 +579,7 @@ namespace obladex.frm.sys
                 if (e.KeyCode == Keys.A)
                 {
                     //遍历选择全部
+                    selecteds.Clear();
                     foreach (Control c in picShipType.Controls)
                     {
                         selecteds.Add(c);
@@ -626,6 +631,7 @@ namespace obladex.frm.sys
             menuItemColor.Visible = !flag;
             menuItemLineH.Visible = flag;
             menuItemLineV.Visible = flag;
+            menuItemBgImage.Visible = flag;
         }
 
         private void btn_color_Click(object sender, EventArgs e)
@@ -758,6 +764,7 @@ namespace obladex.frm.sys
             this.menuItemColor = new ToolStripMenuItem();
             this.menuItemLineH = new ToolStripMenuItem();
             this.menuItemLineV = new ToolStripMenuItem();
+            this.menuItemBgImage = new ToolStripMenuItem();
             this.colorShow = new ColorDialog();
             this.pnlImg = new SkinPanel();
             this.loading1 = new Loading { Location = new Point(360, 296), Visible = false };
@@ -1014,7 +1021,8 @@ namespace obladex.frm.sys
             this.menuItemFont,
             this.menuItemColor,
             this.menuItemLineH,
-            this.menuItemLineV});
+            this.menuItemLineV,
+            this.menuItemBgImage});
             this.contextMenuStrip1.Name = "contextMenuStrip1";
             this.contextMenuStrip1.Size = new Size(142, 136);
             this.contextMenuStrip1.Opening += new CancelEventHandler(this.contextMenuStrip1_Opening);
@@ -1060,6 +1068,13 @@ namespace obladex.frm.sys
             this.menuItemLineV.Size = new Size(141, 22);
             this.menuItemLineV.Text = "添加竖线 |";
             this.menuItemLineV.Click += new EventHandler(this.menuItemLineV_Click);
+            // 
+            // menuItemBgImage
+            // 
+            this.menuItemBgImage.Name = "menuItemBgImage";
+            this.menuItemBgImage.Size = new Size(141, 22);
+            this.menuItemBgImage.Text = "添加图片";
+            this.menuItemBgImage.Click += new EventHandler(this.menuItemBgImage_Click);
             // 
             // pnlImg
             // 
