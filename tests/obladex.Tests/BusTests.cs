@@ -83,7 +83,7 @@ namespace obladex.Tests
         }
 
         [Fact]
-        public void Customer_return_takes_typed_quantities_needs_a_warehouse_and_is_saved_with_its_items_and_listed()
+        public void Customer_return_takes_typed_quantities_drops_an_unticked_fixed_price_needs_a_warehouse_and_is_saved_with_its_items_and_listed()
         {
             Ui(() =>
             {
@@ -99,6 +99,8 @@ namespace obladex.Tests
                 Quantity(add, "SKU100003", "abc");
                 Assert.Equal("请输入整数，或点确定后按ESC键结束输入！", said.Last());
                 Quantity(add, "SKU100003", "3");
+                CheckBox fixedPrice = F<CheckBox>(add, "cbYiKouJia");
+                fixedPrice.Checked = true; Set(add, "tbCashPayAmt", "900"); fixedPrice.Checked = false;
                 Assert.Equal("716.00", F<TextBox>(add, "tbCashPayAmt").Text);
                 ComboBox warehouse = F<ComboBox>(add, "cbWarehouse");
                 warehouse.SelectedIndex = -1;

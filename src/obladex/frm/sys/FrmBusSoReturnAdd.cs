@@ -742,6 +742,7 @@ namespace obladex.frm.sys
             else
             {
                 this.tbCashPayAmt.Enabled = false;
+                this.tbCashPayAmt.Text = this.tbCashPayAmtBak.Text;
             }
         }
 
