@@ -127,6 +127,7 @@ namespace webservice
             rec["ReturnBy"] = r.EmployeeCode;
             rec["ReturnDate"] = Now();
             rec["ReturnNote"] = q.ReturnNote;
+            rec["FinashNote"] = q.FinashNote;
             rec["Note"] = q.Note;
             r.Message = "退还成功！";
             return null;

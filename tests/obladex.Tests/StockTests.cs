@@ -57,7 +57,7 @@ namespace obladex.Tests
         }
 
         [Fact]
-        public void A_return_above_the_issued_quantity_is_refused_and_the_slip_is_returned_and_closed()
+        public void A_return_above_the_issued_quantity_is_refused_and_the_slip_is_returned_and_closed_with_its_finish_note()
         {
             Ui(() =>
             {
@@ -72,11 +72,13 @@ namespace obladex.Tests
                 Click(d, "tbSave");
                 d = Reopen<FrmBusUsedList, FrmBusUsedDetail>("LY202403010005");
                 Assert.Equal(new[] { "SKU100002 6 2 4" }, Lines<bus_used_item_model>(d, i => i.ProductItemCode + " " + i.UsedQuantity + " " + i.ReturnQuantity + " " + i.SpendQuantity));
+                Set(d, "tbFinashNote", "布展结束");
                 Click(d, "btnReturn");
                 Until(() => said.Contains("领用单退还成功！") ? d : null);
                 Click(d, "btnBack");
                 var row = Until(() => Row<bus_used_master_model>(Page<FrmBusUsedList>(), m => m.UsedCode == "LY202403010005" && m.UsedStatus == (int)UsedStatus.Finash));
                 Assert.Equal("已完结 admin", row.UsedStatusName + " " + row.ReturnBy);
+                Assert.Equal("布展结束", F<TextBox>(Reopen<FrmBusUsedList, FrmBusUsedDetail>("LY202403010005"), "tbFinashNote").Text);
             });
         }
 

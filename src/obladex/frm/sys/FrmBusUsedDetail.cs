@@ -466,6 +466,7 @@ namespace obladex.frm.sys
                 Model.ReturnBy = Const.static_user_info.admin_session_info.Employee.EmployeeCode;
                 Model.ReturnDate = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                 Model.ReturnNote = tbReturnNote.Text;
+                Model.FinashNote = tbFinashNote.Text;
                frm.LoadLoading(true);
                 ResponseBody res_body = await PostDataDeal.GetInstance().PostRequestDataAsync(route, type, method, JsonUtil.ObjToJsonString(Model), false);
                 if (res_body != null && res_body.res_message.Contains("成功"))
