@@ -55,13 +55,13 @@ namespace webservice
             }
         }
 
-        private static JObject Head(object model, JObject rec, string status)
+        private static JObject Head(object model, JObject rec, params string[] kept)
         {
             JObject head = JObject.FromObject(model);
             foreach (string f in new[] { "band_item", "add_item", "del_item" }) head.Remove(f);
             head["SysNo"] = rec["SysNo"];
             head["CompanyCode"] = rec["CompanyCode"];
-            head[status] = rec[status];
+            foreach (string f in kept) head[f] = rec[f];
             return head;
         }
 
@@ -100,7 +100,7 @@ namespace webservice
             var q = r.Q<bus_used_master_model>();
             JObject rec = UsedIn(r, q, "修改", UsedStatus.WaitOutStock, UsedStatus.WaitReturn);
             StoreLines(r, "bus_used_item", "UsedCode", q.UsedCode, q.band_item, q.add_item, q.del_item);
-            db.Replace("bus_used_master", rec, Head(q, rec, "UsedStatus"));
+            db.Replace("bus_used_master", rec, Head(q, rec, "UsedStatus", "OutStockBy", "OutStockDate", "ReturnBy", "ReturnDate"));
             r.Message = "修改成功！";
             return null;
         }

@@ -41,16 +41,17 @@ namespace obladex.Tests
         }
 
         [Fact]
-        public void Issuing_a_slip_out_of_stock_sets_it_waiting_for_the_return()
+        public void Issuing_a_slip_out_of_stock_sets_it_waiting_for_the_return_and_a_save_after_keeps_who_issued_it()
         {
             Ui(() =>
             {
                 var d = Open<FrmBusUsedDetail>("btnUsed", "LY202403090004");
                 Click(d, "btnOutStock");
                 Until(() => Hint() == "出库成功！" ? d : null);
-                Click(d, "btnBack");
+                Click(d, "tbSave");
                 var row = Until(() => Row<bus_used_master_model>(Page<FrmBusUsedList>(), m => m.UsedCode == "LY202403090004" && m.UsedStatus == (int)UsedStatus.WaitReturn));
-                Assert.Equal("余料待退还 admin", row.UsedStatusName + " " + row.OutStockBy);
+                Assert.Contains("修改成功！", said);
+                Assert.Equal("余料待退还 admin " + DateTime.Today.ToString("yyyy-MM-dd"), row.UsedStatusName + " " + row.OutStockBy + " " + row.OutStockDate?.Remove(10));
                 d = Reopen<FrmBusUsedList, FrmBusUsedDetail>("LY202403090004");
                 Assert.Equal("单据状态：余料待退还", F<Label>(d, "lbStatus").Text);
             });
