@@ -145,9 +145,10 @@ namespace webservice
 
         public object bus_used_master_WinAbandon(Request r)
         {
-            JObject rec = UsedIn(r, r.Q<bus_used_master_model>(), "作废", UsedStatus.WaitOutStock);
+            var q = r.Q<bus_used_master_model>();
+            JObject rec = UsedIn(r, q, "作废", UsedStatus.WaitOutStock);
             rec["UsedStatus"] = (int)UsedStatus.Abandon;
-            rec["Note"] = r.EmployeeCode + "于" + Now() + "作废";
+            rec["Note"] = q.Note;
             r.Message = "作废成功！";
             return null;
         }
@@ -240,9 +241,10 @@ namespace webservice
 
         public object bus_redeply_master_WinAbandon(Request r)
         {
-            JObject rec = RedeplyIn(r, r.Q<bus_redeply_master_model>(), "作废", RedeplyStatus.WaitingOutStock);
+            var q = r.Q<bus_redeply_master_model>();
+            JObject rec = RedeplyIn(r, q, "作废", RedeplyStatus.WaitingOutStock);
             rec["Status"] = (int)RedeplyStatus.Abandon;
-            rec["Note"] = r.EmployeeCode + "于" + Now() + "作废";
+            rec["Note"] = q.Note;
             r.Message = "作废成功！";
             return null;
         }

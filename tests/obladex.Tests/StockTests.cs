@@ -92,7 +92,8 @@ namespace obladex.Tests
                 Click(d, "btnAbandon");
                 Until(() => Hint() == "作废成功！" ? d : null);
                 Click(d, "btnBack");
-                Assert.Equal("已作废", Until(() => Row<bus_used_master_model>(Page<FrmBusUsedList>(), m => m.UsedCode == "LY202403060002" && m.UsedStatus == (int)UsedStatus.Abandon)).UsedStatusName);
+                var row = Until(() => Row<bus_used_master_model>(Page<FrmBusUsedList>(), m => m.UsedCode == "LY202403060002" && m.UsedStatus == (int)UsedStatus.Abandon));
+                Assert.Matches("^已作废 admin于.+作废$", row.UsedStatusName + " " + row.Note);
                 d = Reopen<FrmBusUsedList, FrmBusUsedDetail>("LY202403060002");
                 Assert.Equal("单据状态：已作废", F<Label>(d, "lbStatus").Text);
             });
@@ -196,6 +197,7 @@ namespace obladex.Tests
                 Click(d, "btnBack");
                 d = Reopen<FrmBusRedeplyList, FrmBusRedeplyDetail>("DB202403080002");
                 Assert.Equal("单据状态：已作废", F<Label>(d, "lbStatus").Text);
+                Assert.Matches("^admin于.+作废$", F<TextBox>(d, "tbNote").Text);
             });
         }
 

@@ -574,7 +574,7 @@ namespace obladex.frm.sys
                 string type = "bus_used_master";
                 string method = "WinAbandon";
 
-                this.master_moder.Note = Const.static_user_info.admin_session_info.Employee.EmployeeCode + "于" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "作废";
+                this.Model.Note = Const.static_user_info.admin_session_info.Employee.EmployeeCode + "于" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "作废";
                 frm.LoadLoading(true);
                 ResponseBody res_body = await PostDataDeal.GetInstance().PostRequestDataAsync(route, type, method, JsonUtil.ObjToJsonString(Model), false);
                 if (res_body != null && res_body.res_message.Contains("成功"))

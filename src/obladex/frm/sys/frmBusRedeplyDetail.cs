@@ -554,7 +554,7 @@ namespace obladex.frm.sys
                 string controllerStr = "bus_redeply_master";
                 string actionStr = "WinAbandon";
 
-                master_moder.Note = (Const.static_user_info.admin_session_info.Employee.EmployeeCode) + "于" +
+                Model.Note = (Const.static_user_info.admin_session_info.Employee.EmployeeCode) + "于" +
                           System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") +
                           "作废";
 
