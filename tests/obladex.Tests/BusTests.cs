@@ -45,6 +45,7 @@ namespace obladex.Tests
                 Assert.Equal("春节满300减30", F<TextBox>(edit, "tbPromotionName").Text);
                 members.CurrentCell = members.Rows.Cast<DataGridViewRow>().First(r => ((base_vip_model)r.DataBoundItem).VipName == "李明").Cells["VipName"];
                 Invoke(edit, "linkdel_LinkClicked_1");
+                Assert.Equal("已添加 1 条会员信息", F<Label>(edit, "lbInfo").Text);
                 Pick<FrmVipMulSearch>(edit, "linkadd_LinkClicked", "杭州悦家商贸有限公司");
                 Set(edit, "tbPromotionValue", "35"); Set(edit, "tbSoAmtLimit", "0");
                 Click(edit, "tbSave");

@@ -469,6 +469,7 @@ namespace obladex.frm.sys
                 bindingSource.DataSource = this.customer_item_dic.Values;
                 this.dg_main.AutoGenerateColumns = false;
                 this.dg_main.DataSource = bindingSource;
+                lbInfo.Text = "已添加 " + customer_item_dic.Count + " 条会员信息";
             }
         }
 
