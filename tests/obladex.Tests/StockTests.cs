@@ -41,23 +41,24 @@ namespace obladex.Tests
         }
 
         [Fact]
-        public void Issuing_a_slip_out_of_stock_sets_it_waiting_for_the_return()
+        public void Issuing_a_slip_out_of_stock_sets_it_waiting_for_the_return_and_a_save_after_keeps_who_issued_it()
         {
             Ui(() =>
             {
                 var d = Open<FrmBusUsedDetail>("btnUsed", "LY202403090004");
                 Click(d, "btnOutStock");
                 Until(() => Hint() == "出库成功！" ? d : null);
-                Click(d, "btnBack");
+                Click(d, "tbSave");
                 var row = Until(() => Row<bus_used_master_model>(Page<FrmBusUsedList>(), m => m.UsedCode == "LY202403090004" && m.UsedStatus == (int)UsedStatus.WaitReturn));
-                Assert.Equal("余料待退还 admin", row.UsedStatusName + " " + row.OutStockBy);
+                Assert.Contains("修改成功！", said);
+                Assert.Equal("余料待退还 admin " + DateTime.Today.ToString("yyyy-MM-dd"), row.UsedStatusName + " " + row.OutStockBy + " " + row.OutStockDate?.Remove(10));
                 d = Reopen<FrmBusUsedList, FrmBusUsedDetail>("LY202403090004");
                 Assert.Equal("单据状态：余料待退还", F<Label>(d, "lbStatus").Text);
             });
         }
 
         [Fact]
-        public void A_return_above_the_issued_quantity_is_refused_and_the_slip_is_returned_and_closed()
+        public void A_return_above_the_issued_quantity_is_refused_and_the_slip_is_returned_and_closed_with_its_finish_note()
         {
             Ui(() =>
             {
@@ -72,11 +73,13 @@ namespace obladex.Tests
                 Click(d, "tbSave");
                 d = Reopen<FrmBusUsedList, FrmBusUsedDetail>("LY202403010005");
                 Assert.Equal(new[] { "SKU100002 6 2 4" }, Lines<bus_used_item_model>(d, i => i.ProductItemCode + " " + i.UsedQuantity + " " + i.ReturnQuantity + " " + i.SpendQuantity));
+                Set(d, "tbFinashNote", "布展结束");
                 Click(d, "btnReturn");
                 Until(() => said.Contains("领用单退还成功！") ? d : null);
                 Click(d, "btnBack");
                 var row = Until(() => Row<bus_used_master_model>(Page<FrmBusUsedList>(), m => m.UsedCode == "LY202403010005" && m.UsedStatus == (int)UsedStatus.Finash));
                 Assert.Equal("已完结 admin", row.UsedStatusName + " " + row.ReturnBy);
+                Assert.Equal("布展结束", F<TextBox>(Reopen<FrmBusUsedList, FrmBusUsedDetail>("LY202403010005"), "tbFinashNote").Text);
             });
         }
 
@@ -89,7 +92,8 @@ namespace obladex.Tests
                 Click(d, "btnAbandon");
                 Until(() => Hint() == "作废成功！" ? d : null);
                 Click(d, "btnBack");
-                Assert.Equal("已作废", Until(() => Row<bus_used_master_model>(Page<FrmBusUsedList>(), m => m.UsedCode == "LY202403060002" && m.UsedStatus == (int)UsedStatus.Abandon)).UsedStatusName);
+                var row = Until(() => Row<bus_used_master_model>(Page<FrmBusUsedList>(), m => m.UsedCode == "LY202403060002" && m.UsedStatus == (int)UsedStatus.Abandon));
+                Assert.Matches("^已作废 admin于.+作废$", row.UsedStatusName + " " + row.Note);
                 d = Reopen<FrmBusUsedList, FrmBusUsedDetail>("LY202403060002");
                 Assert.Equal("单据状态：已作废", F<Label>(d, "lbStatus").Text);
             });
@@ -193,6 +197,7 @@ namespace obladex.Tests
                 Click(d, "btnBack");
                 d = Reopen<FrmBusRedeplyList, FrmBusRedeplyDetail>("DB202403080002");
                 Assert.Equal("单据状态：已作废", F<Label>(d, "lbStatus").Text);
+                Assert.Matches("^admin于.+作废$", F<TextBox>(d, "tbNote").Text);
             });
         }
 
