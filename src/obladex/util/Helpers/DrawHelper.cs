@@ -327,7 +327,7 @@ namespace obladex.util.Helpers
                         "<Item Type=\"Image\" Location=\"{0},{1}\" Src=\"{2}\" />",
                         image.Location.X - origin.X,
                         image.Location.Y - origin.Y,
-                        System.Security.SecurityElement.Escape((string)image.Image.Tag)));
+                        image.Image.Tag));
                     sb.Append("\r\n");
                 }
                 else if (item is DrawLine)
