@@ -100,30 +100,30 @@ namespace OBLADEX
 
         private void btnCostList_Click(object sender, EventArgs e)
         {
-            Object o = FuncUtil.FindFrm("frm_po_list");
+            Object o = FuncUtil.FindFrm("frm_cost_waste_list");
             Form frm = (Form)o;
             if (o == null || frm.IsDisposed)
             {
-                o = new FrmBusPoList();
+                o = new FrmCostWasteList();
                 // Dictionary.Add throws on a duplicate key, so the stale entry for a disposed form
                 // is removed before the new one is stored.
-                if (Const.static_frm_dic.ContainsKey("frm_po_list"))
-                    Const.static_frm_dic.Remove("frm_po_list");
-                Const.static_frm_dic.Add("frm_po_list", o);
+                if (Const.static_frm_dic.ContainsKey("frm_cost_waste_list"))
+                    Const.static_frm_dic.Remove("frm_cost_waste_list");
+                Const.static_frm_dic.Add("frm_cost_waste_list", o);
             }
             ((FrmFlatMain)Const.main_form).AddShowFrm((Form)o);
         }
 
         private void btnCostRecord_Click(object sender, EventArgs e)
         {
-            Object o = FuncUtil.FindFrm("frm_so_list");
+            Object o = FuncUtil.FindFrm("frm_cost_waste_list");
             Form frm = (Form)o;
             if (o == null || frm.IsDisposed)
             {
-                o = new FrmBusSoList();
-                if (Const.static_frm_dic.ContainsKey("frm_so_list"))
-                    Const.static_frm_dic.Remove("frm_so_list");
-                Const.static_frm_dic.Add("frm_so_list", o);
+                o = new FrmCostWasteList();
+                if (Const.static_frm_dic.ContainsKey("frm_cost_waste_list"))
+                    Const.static_frm_dic.Remove("frm_cost_waste_list");
+                Const.static_frm_dic.Add("frm_cost_waste_list", o);
             }
             ((FrmFlatMain)Const.main_form).AddShowFrm((Form)o);
         }

@@ -1,6 +1,6 @@
 namespace obladex.Tests
 {
-    /// <summary>Sales-order print, update checks, help links, About, feedback, and UcCostSummary, against the stand-in service.</summary>
+    /// <summary>Sales-order print, update checks, help links, About, feedback, UcCostSummary and the cost area's list buttons, against the stand-in service.</summary>
     [Collection("service")]
     public class PrintAndShellTests : TestUi
     {
@@ -115,6 +115,20 @@ namespace obladex.Tests
                     Assert.Equal(new[] { "--请选择--", "办公用品", "房租水电", "快递运费" }, cb.Items.Cast<string>());
                     uc.SelectedNode = "房租水电";
                     Assert.Equal("房租水电", uc.SelectedNode);
+                }
+            });
+        }
+
+        [Fact]
+        public void The_cost_areas_record_and_slip_buttons_open_the_expense_list()
+        {
+            Shell(main =>
+            {
+                foreach (string button in new[] { "btnCostRecord", "btnCostList" })
+                {
+                    main.LoadNag("cost");
+                    Click(Page<FrmNagCost>(), button);
+                    Page<FrmCostWasteList>();
                 }
             });
         }

@@ -37,5 +37,11 @@ namespace obladex.Tests
             Assert.Equal("{\"CompanyCode\":\"C001\"}", query);
             Assert.Equal("[\"admin\"]", DES.Decrypt3DESByDesKey(rb.res_body, Encoding.UTF8, "k-123"));
         }
+
+        [Fact]
+        public void SetSafeVale_disables_inline_event_handlers()
+        {
+            Assert.Equal("<img src=\"a.png\" _disibledevent=\"x()\">", CommonUtil.SetSafeVale("<img src=\"a.png\" onerror=\"x()\">"));
+        }
     }
 }

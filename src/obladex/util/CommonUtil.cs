@@ -925,7 +925,7 @@ namespace obladex.util
             {
                 Regex reg_script = new Regex(@"<script[\s\S]+</script *>", RegexOptions.IgnoreCase);
                 Regex reg_href = new Regex(@" href *= *[\s\S]*script *:", RegexOptions.IgnoreCase);
-                Regex reg_no = new Regex(@" no[\s\S]*=", RegexOptions.IgnoreCase);
+                Regex reg_no = new Regex(@" on[\s\S]*=", RegexOptions.IgnoreCase);
                 Regex reg_iframe = new Regex(@"<iframe[\s\S]+</iframe *>", RegexOptions.IgnoreCase);
                 Regex reg_frameset = new Regex(@"<frameset[\s\S]+</frameset *>", RegexOptions.IgnoreCase);
                 Regex reg_img = new Regex(@"\<img[^\>]+\>", RegexOptions.IgnoreCase);
